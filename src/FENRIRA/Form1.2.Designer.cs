@@ -8,7 +8,7 @@ using System.Resources;
 using ZXing.QrCode.Internal;
 #endregion
 
-namespace FENRIRA
+namespace YY_NET_BMS
 {	
 	public partial class Form1 : System.Windows.Forms.Form
 	{

@@ -7,7 +7,7 @@ using System.Windows.Forms;
 using System.Net.NetworkInformation;
 using System.Collections.Generic;
 
-namespace FENRIRA
+namespace YY_NET_BMS
 {
     public partial class Form1 : Form
     {
@@ -330,7 +330,7 @@ namespace FENRIRA
             if (!Comm.IsOpen)
             {
                 toolStripStatusLabel1.Text = "COM：Disconnect  " + DoubleInfo;
-                Pic_ComIndex.Image = global::FENRIRA_PC_TOOL.Properties.Resources.redlight;
+                Pic_ComIndex.Image = global::YY_NET_BMS_PC_TOOL.Properties.Resources.redlight;
                 btn_Open_Close.Text = "Open";
                 scomm_Name_combox.Enabled = true;
                 RequestBMSResponseDataInfThreadStop();

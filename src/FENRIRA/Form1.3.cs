@@ -9,7 +9,7 @@ using OfficeOpenXml;
 using OfficeOpenXml.Style;
 using System.Net.Sockets;
 
-namespace FENRIRA
+namespace YY_NET_BMS
 {
     public partial class Form1 : Form
     {

@@ -7,7 +7,7 @@ using System.IO;
 using OfficeOpenXml;
 using OfficeOpenXml.Style;
 
-namespace FENRIRA
+namespace YY_NET_BMS
 {
     public partial class Form1 : Form
     {
@@ -30,7 +30,7 @@ namespace FENRIRA
             ExcelFilePath = root + "\\" + "YY_BCU02_PC_LOGS  " + Time_a + ".xls";
 
             //打开文件
-            ExcelDataSave = new ExcelPackage(ExcelFilePath);
+            ExcelDataSave = new ExcelPackage(new FileInfo(ExcelFilePath));
             ExcelWorksheet worksheet;
             const int _100ms = 100;
             

@@ -2,52 +2,19 @@ using System;
 using System.Threading;
 using System.Windows.Forms;
 
-namespace FENRIRA
+namespace YY_NET_BMS
 {
     public partial class Form1 : Form
     {
-        private Thread RequestBMSResponseDataInfThread;
 
-        private string strSetTimeout;
-        private string strSetSuc;
-        private string strSet;
-        private string strCloseOrDisconn;
-        private string strInputInvild;
 
         //温度偏移值，负温度
-        private const int _TMP_OFFSET = 40;
         #region "用户界面控制区"
 
-        private System.Windows.Forms.Button btn_LED_Set_on;
-        private System.Windows.Forms.TabPage tabAdvanceSetPage;
-
-        private System.Windows.Forms.Button MBSCMD_curtCaliStep1;
-        private System.Windows.Forms.ComboBox curtCaliStep1_comboBox;
-        private System.Windows.Forms.Button MBSCMD_curtCaliStep2;
-        private System.Windows.Forms.Label label220;
-        private System.Windows.Forms.ComboBox curtCaliStep2_comboBox;
-        private System.Windows.Forms.Label label219;
-        private System.Windows.Forms.Button curtCaliGain1_button;
-        private System.Windows.Forms.TextBox curtCaliGain1_textBox;
-        private System.Windows.Forms.Button curtCaliOff1_button;
-        private System.Windows.Forms.Label label48;
-        private System.Windows.Forms.Label label50;
-        private System.Windows.Forms.TextBox curtCaliOffset1_textBox;
-        private System.Windows.Forms.Button BMSCMD_beepOff;
-        private System.Windows.Forms.Button BMSCMD_chrgOn;
-        private System.Windows.Forms.Button BMSCMD_chrgOff;
-        private System.Windows.Forms.Button BMSCMD_beepOn;
-        private System.Windows.Forms.Button MBSCMD_intoSleep;
-        private System.Windows.Forms.Button BMSCMD_dsgOn;
-        private System.Windows.Forms.Button BMSCMD_dsgOff;
-        private System.Windows.Forms.Button MBSCMD_reBoot;
-        private System.Windows.Forms.Button MBSCMD_clsRunTime;
-
-        private System.Windows.Forms.Button MBSCMD_revertPa;
 
 
-        private System.Windows.Forms.TabControl tabBMS;
-        stBMSStruct stBMS;
+
+
         
 
         #endregion
@@ -894,8 +861,6 @@ namespace FENRIRA
             this.btn_LED_Set_on.Enabled = true;
         }
 
-        private System.IO.Ports.SerialPort Comm;
-        byte ID; //modBUS的地址
         /// <summary>
         /// This parses the hardware configuration block. Each offset passed to the stBMS helpers is
         /// the position of a 16-bit word, and "High" or "Low" picks one byte of that word. Fields

@@ -1,11 +1,10 @@
 using System;
 using System.Windows.Forms;
-using UsbLibrary;
 using OfficeOpenXml;
 using OfficeOpenXml.Style;
 using ZXing;
 
-namespace FENRIRA
+namespace YY_NET_BMS
 {
     public partial class Form1 : Form
     {

@@ -4,7 +4,7 @@ using System.Resources;
 using System.Drawing.Imaging;
 using System.Runtime.InteropServices.ComTypes;
 
-namespace FENRIRA
+namespace YY_NET_BMS
 {
     public partial class Form1 : Form
     {

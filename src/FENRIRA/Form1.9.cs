@@ -6,7 +6,7 @@ using System.Text;
 using System.Windows.Forms;
 using OfficeOpenXml;
 
-namespace FENRIRA
+namespace YY_NET_BMS
 {
     public partial class Form1 : Form
     {

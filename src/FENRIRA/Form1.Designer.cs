@@ -1,4 +1,4 @@
-namespace FENRIRA
+namespace YY_NET_BMS
 {
     using System.ComponentModel;
     using System.Drawing;

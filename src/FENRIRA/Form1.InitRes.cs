@@ -7,20 +7,15 @@ using System.Text;
 using System.Windows.Forms;
 using System.IO.Ports;
 
-using Decoder = com.google.zxing.qrcode.decoder.Decoder;
-using Encoder = com.google.zxing.qrcode.encoder.Encoder;
-using QRCode = com.google.zxing.qrcode.decoder.QRCode;
 using System.Data.OleDb;
 using OfficeOpenXml;
 using OfficeOpenXml.Style;
-using static FENRIRA.Form1;
-using MBS;
-using MBSerial;
+using static YY_NET_BMS.Form1;
 using Microsoft.VisualBasic;
 using System.Text;
 using System.IO.Ports;
 
-namespace FENRIRA
+namespace YY_NET_BMS
 {
     public partial class Form1 : Form
     {

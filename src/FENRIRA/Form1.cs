@@ -1,21 +1,17 @@
 using System.ComponentModel;
 using System.Windows.Forms;
 using System.Threading;
-using FENRIRA.BMSProtocol;
 using System.IO.Ports;
-using FENRIRA.MyTool;
 using Microsoft.Win32;
 using System.IO;
 using OfficeOpenXml;
 using OfficeOpenXml.Table.PivotTable;
-using WebAPI;
-using static WebAPI.Sn;
 using System.Reflection.Emit;
 using ZXing.QrCode;
 using ZXing;
-using static FENRIRA.Form1;
+using static YY_NET_BMS.Form1;
 
-namespace FENRIRA
+namespace YY_NET_BMS
 {
     public partial class Form1 : Form
     {

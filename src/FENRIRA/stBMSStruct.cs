@@ -2,7 +2,7 @@ using System;
 using System.Text;
 using System.Windows.Forms;
 
-namespace FENRIRA
+namespace YY_NET_BMS
 {
 	/// <summary>
 	/// Holds one pack's configuration, live readings, protection limits and status words. The

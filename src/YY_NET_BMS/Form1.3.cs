@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using System.Net.Sockets;
 
 using System.Drawing;
-using OfflineUpgrade;
 using ZXing;
 using YY_NET_BMS_PC_TOOL.Properties;
 

@@ -1,26 +1,18 @@
 using System.Data.SqlClient;
 using System.Windows.Forms;
 using System.Net.Sockets;
-using NetSDKCSDemo;
 using System.Media;
 using System.Xml.XPath;
 using System.Drawing.Drawing2D;
 using ZXing;
 using ZXing.Common;
 using EX = OfficeOpenXml;
-using ConnectMysql;
-using A0File;
-using YY_NET_BMS.Center;
-using YY_NET_BMS.Login;
 using System.Security.Policy;
 
 using System.Windows.Forms.DataVisualization.Charting;
-using System.Texts.Resource;
 
-using BmsUpdate;
 using System.Security.Cryptography;
 using System.Management;
-using YY_NET_BMS.Tool;
 
 namespace YY_NET_BMS
 {
