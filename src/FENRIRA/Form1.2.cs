@@ -110,14 +110,14 @@ namespace YY_NET_BMS
             dbglog_textBox1.ScrollToCaret();
             return;
         }
-        public void print_NiuMPage_line()//只打印空行
+        public void print_MinotiaMPage_line()//只打印空行
         {
             string dbugLog = "\r\n";
             MniuPageLog_textBox3.AppendText(dbugLog);
             MniuPageLog_textBox3.ScrollToCaret();
             return;
         }
-        public void print_NiuMPage_log(string text)//打印一个文本
+        public void print_MinotiaMPage_log(string text)//打印一个文本
         {
             string dbugLog = "";
             dbugLog += "[";
@@ -128,6 +128,10 @@ namespace YY_NET_BMS
             MniuPageLog_textBox3.AppendText(dbugLog);
             MniuPageLog_textBox3.ScrollToCaret();
             return;
+        }
+        public void rt_append_log(string text)//升级与测试页面打印一个文本
+        {
+            print_upgTestPage_log(text);
         }
 
         /// <summary>
@@ -295,6 +299,40 @@ namespace YY_NET_BMS
             Dgv_Tmp.AllowUserToAddRows = false;  //这两句是不允许直接修改表格的内容
             Dgv_Tmp.ReadOnly = true;
             Dgv_Tmp.CurrentCell = null;//不显示任意单元格被选中
+        }
+        /// <summary>
+        /// Puts the display back to its disconnected state: the grids are emptied as
+        /// InitGridForVolAndTmp leaves them, the monitor values are cleared and the lamps go dark.
+        /// </summary>
+        public void ClearFormInfo()
+        {
+            foreach (DataGridView dgv in new DataGridView[] { Dgv_Vol, Dgv_Tmp })
+            {
+                foreach (DataGridViewRow row in dgv.Rows)
+                {
+                    foreach (DataGridViewCell cell in row.Cells)
+                    {
+                        cell.Value = "";
+                        cell.Style.BackColor = Color.White;
+                        cell.Style.ForeColor = Color.Black;
+                    }
+                }
+            }
+            foreach (Label label in new Label[] { sysVol_Label, sysCurt_Label, Soc_label, ratedCap_label, actCap_label,
+                remainChrgTime_label, remainDsgTime_label, power_label, diff_cellvol_label, Soh_label, curtState_label })
+            {
+                label.Text = "";
+            }
+            ClearLampImages(tabMonitorPage);
+        }
+        private void ClearLampImages(Control parent)
+        {
+            foreach (Control control in parent.Controls)
+            {
+                if (control is Label lamp && lamp.Image != null) lamp.Image = null;
+                else if (control is PictureBox picture && picture != HK_pictureBox1) picture.Image = null;
+                ClearLampImages(control);
+            }
         }
         public void GetScomPortName()
         {
@@ -653,9 +691,9 @@ namespace YY_NET_BMS
 
             Thread.Sleep(100);
             recvLen = Comm.BytesToRead;
-            // BytesToRead may be 0 here. Reading 0 bytes into an empty array just returns.
+            // BytesToRead may be 0 here; a zero-byte Read blocks for ReadTimeout under Mono, so it is skipped.
             byte[] buftest = new byte[recvLen];
-            Comm.Read(buftest, 0, recvLen);//读取串口数据
+            if (recvLen > 0) Comm.Read(buftest, 0, recvLen);//读取串口数据
 
             ret =  scomm_Write_Data(ID, Addr, data);
             if (!ret)
@@ -714,7 +752,7 @@ namespace YY_NET_BMS
             Thread.Sleep(300);
             recvLen = Comm.BytesToRead;
             byte[] buftest = new byte[recvLen];
-            Comm.Read(buftest, 0, recvLen);//读取串口数据
+            if (recvLen > 0) Comm.Read(buftest, 0, recvLen);//读取串口数据
 
             if(false == scomm_Write_Data(ID, Addr, data))
             {

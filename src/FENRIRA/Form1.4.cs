@@ -11,6 +11,59 @@ namespace YY_NET_BMS
 {
     public partial class Form1 : Form
     {
+        #region 单机数据保存
+        /// <summary>
+        /// Single-unit logger, run on its own thread: one comma-separated row under saveLogPath each
+        /// time the poller sets dataSaveState after a full cycle, which is cleared again so the
+        /// poller goes on.
+        /// </summary>
+        public void DataSave()
+        {
+            string root = ".\\" + saveLogPath + "\\";
+            if (!Directory.Exists(root))
+            {
+                Directory.CreateDirectory(root);
+            }
+            string Time_a = DateTime.Now.ToString("yyyy‐MM‐dd HH：mm：ss");
+            NetBMSDataSave = new StreamWriter(root + saveLogPath + "  " + Time_a + ".csv", true, System.Text.Encoding.UTF8);
+            string header = "时间标识,SN号,软件版本,电池类型,电池个数,总电压,电流,SOC值,运行模式,告警状态,最大温度,最小温度,最大单电压,最小单电压";
+            for (int j = 1; j <= 25; j++)
+            {
+                header += ",Cell#" + j.ToString();
+            }
+            NetBMSDataSave.WriteLine(header);
+            while (true)
+            {
+                if (!stBMS.dataSaveState)
+                {
+                    Thread.Sleep(10);
+                    continue;
+                }
+                string row = DateTime.Now.ToString("yyyy‐MM‐dd HH：mm：ss")
+                    + "," + stBMS.getNewCodeSn()
+                    + "," + stBMS.binVer.ToString()
+                    + "," + stBMS.getbatType()
+                    + "," + stBMS.CellsNum.ToString()
+                    + "," + (stBMS.sysVol / 1000.0).ToString("0.000")
+                    + "," + (stBMS.sysCurt / 100.0).ToString("0.00")
+                    + "," + stBMS.Soc.ToString("0.00")
+                    + "," + stBMS.getcurtState()
+                    + "," + stBMS.sysAlarmFlg.ToString("X2")
+                    + "," + (stBMS.batTemps[stBMS.maxTempInd] - _TMP_OFFSET).ToString()
+                    + "," + (stBMS.batTemps[stBMS.minTempInd] - _TMP_OFFSET).ToString()
+                    + "," + (stBMS.cellVols[stBMS.maxVolInd] / 1000.0).ToString("0.000")
+                    + "," + (stBMS.cellVols[stBMS.minVolInd] / 1000.0).ToString("0.000");
+                for (int j = 0; j < 25; j++)
+                {
+                    row += "," + ((j < stBMS.CellsNum) ? (stBMS.cellVols[j] / 1000.0).ToString("0.000") : "");
+                }
+                NetBMSDataSave.WriteLine(row);
+                NetBMSDataSave.Flush();
+                stBMS.dataSaveState = false;
+            }
+        }
+        #endregion
+
         #region 数据保存到EXCEL
         public void DataSaveExcel()
         {
@@ -293,7 +346,7 @@ namespace YY_NET_BMS
                 
                 worksheet.Cells[iRow, 25].Value = stBMS.binBuildTime;
                 worksheet.Cells[iRow, 26].Value = "开启";
-                worksheet.Cells[iRow, 27].Value = "stBMS.idleSleepT.ToString()";
+                worksheet.Cells[iRow, 27].Value = stBMS.idleSleepT.ToString();
                 worksheet.Cells[iRow, 28].Value = "是";
                 worksheet.Cells[iRow, 29].Value = stBMS.getcommWkEn();
                 //cellVVVV数据

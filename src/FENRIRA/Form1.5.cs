@@ -876,8 +876,8 @@ namespace YY_NET_BMS
             if (1720193314u == magic)
             {
                 stBMS.SN = stBMS.byte2Sn(Data, Index, 4);
-                stBMS.testerId = stBMS.byte2byte(Data, Index, 5,"High");
-                stBMS.prBatch = stBMS.byte2byte(Data, Index,5, "Low");
+                stBMS.testerId = stBMS.byte2byte(Data, Index, 5,"Low");
+                stBMS.prBatch = stBMS.byte2byte(Data, Index,5, "High");
                 stBMS.hwTypeName = stBMS.byte2hwTypeName(Data, Index, 8);
                 stBMS.prTypeName = stBMS.byte2prTypeName(Data, Index, 21);
 

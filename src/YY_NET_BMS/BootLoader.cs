@@ -613,8 +613,8 @@ namespace YY_NET_BMS
         }
         /// <summary>
         /// data is sent in blocks of 256 bytes, each with a 2-byte page number in front. Unused
-        /// bytes in the last block stay FF. Blocks that are all FF are skipped, and pageOrder does
-        /// not advance for them, so page numbers count only the blocks sent. Any block that fails
+        /// bytes in the last block stay FF. Blocks that are all FF are skipped, but pageOrder still
+        /// advances for them, so a page number is the block's place in the image. Any block that fails
         /// stops the whole transfer.
         /// </summary>
         public bool SendHexFile(byte[] data, ProgressBar pbar, int waitMs = 10)
@@ -647,6 +647,7 @@ namespace YY_NET_BMS
                 {
                     Console.WriteLine("skip this invalided addr.");
                     Application.DoEvents();
+                    pageOrder++;
                     continue;
                 }
                 // The page number is little-endian in base 256. For example, page 300 gives the

@@ -1069,5 +1069,17 @@ namespace YY_NET_BMS
 
         }
         #endregion
+
+        private void linkLabel1_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+        {
+            // The link's own text is the web address to open.
+            System.Diagnostics.Process.Start(linkLabel1.Text);
+        }
+
+        private void linkLabel2_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+        {
+            // The using instructions are the README copied beside the program.
+            System.Diagnostics.Process.Start(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "README.md"));
+        }
     }
 }

@@ -621,7 +621,7 @@ namespace YY_NET_BMS
                 // so a late or partial earlier reply is not read as this one.
                 n = Comm.BytesToRead;
                 byte[] buf = new byte[n];
-                Comm.Read(buf, 0, n);
+                if (n > 0) Comm.Read(buf, 0, n);
                 Thread.Sleep(10);
                 Modbus_Read_Data(_ID, _Func_Code, _Addr, _data_len);
 

@@ -127,6 +127,46 @@ namespace YY_NET_BMS
             cuSwAuto1_comboBox2.Text = cuSwAuto1_label105.Text; //电池电压检测时自动打开COM1
             cuSwAuto2_comboBox3.Text = cuSwAuto2_label109.Text; //电池电压检测时自动打开COM2
         }
+        //参数设置页面域赋值
+        private void tabParaSetPageRefresh()
+        {
+            ovWarn_textBox.Text = ovWarn_label2.Text.Replace("mV", "");           //单体过压告警
+            uvWarn_textBox.Text = uvWarn_label2.Text.Replace("mV", "");           //单体欠压告警
+            sumOvWarn_textBox.Text = sumOvWarn_label2.Text.Replace("V", "");      //总压过压告警
+            sumUvWarn_textBox.Text = sumUvWarn_label2.Text.Replace("V", "");      //总压欠压告警
+            otChrgWarn_textBox.Text = otChrgWarn_label2.Text.Replace("℃", "");    //充电高温告警
+            utChrgWarn_textBox.Text = utChrgWarn_label2.Text.Replace("℃", "");    //充电低温告警
+            otDsgWarn_textBox.Text = otDsgWarn_label2.Text.Replace("℃", "");      //放电高温告警
+            utDsgWarn_textBox.Text = utDsgWarn_label2.Text.Replace("℃", "");      //放电低温告警
+            ocDsg1Warn_textBox.Text = ocDsg1Warn_label2.Text.Replace("A", "");    //放电过流告警
+            ocChrgWarn_textBox.Text = ocChrgWarn_label2.Text.Replace("A", "");    //充电过流告警
+            otMosWarn_textBox.Text = otMosWarn_label2.Text.Replace("℃", "");      //MOS高温告警
+            balaEnVol_textBox.Text = balaEnVol_label2.Text.Replace("mV", "");     //均衡开启电压
+            balaEnDiff_textBox.Text = balaEnDiff_label2.Text.Replace("mV", "");   //均衡开启压差
+            ratedCap_textBox.Text = ratedCap_label2.Text.Replace("Ah", "");       //额定容量
+            Soc_textBox.Text = Soc_label2.Text.Replace("%", "");                  //SOC
+            Recycle_textBox3.Text = Recycle_label311.Text;                        //循环次数
+            usVolWarn_textBox.Text = usVolWarn_label2.Text.Replace("mV", "");     //低电压告警
+            usSocWarn_textBox.Text = usSocWarn_label2.Text.Replace("%", "");      //低SOC告警
+            idleTime_textBox1.Text = idleTime_label289.Text.Replace("M", "");
+
+            devName_textBox.Text = devName_label2.Text;
+            devPwd_textBox.Text = devPwd_label2.Text;
+            SA_comboBox.Text = SA_label2.Text;
+            CellsNum_comboBox.Text = CellsNum_label2.Text;
+            batType_comboBox.Text = batType_label2.Text;
+            beepEn_comboBox.Text = beepEn_label2.Text;
+            canBaudId_comboBox.Text = canBaudId_label2.Text;
+            staticBalaVol_textBox.Text = stBMS.staticBalaVol.ToString();
+            curtCaliGain1_textBox.Text = curtCaliGain1_label.Text;              //电流校准
+            curtCaliOffset1_textBox.Text = curtCaliOffset1_label.Text;
+            panelType_comboBox1.Text = panelType_label82.Text;                  //Panel类型
+        }
+        //升级与测试页面域赋值
+        private void tabAdvanceSetPageRefresh()
+        {
+            curtGain_textBox1.Text = curtGain_label94.Text;                     //标定系数
+        }
         /// <summary>
         /// Rebuilds the DO1 and DO2 labels from stBMS first, then seeds the combo boxes from those
         /// labels. The boxes therefore start equal to the device values and show black until
@@ -525,7 +565,7 @@ scommClearRecvBuf();
                 if (batType_comboBox.Text == "三元") { temp[1] = 0; }
                 else if (batType_comboBox.Text == "铁锂") { temp[1] = 1; }
                 else if (batType_comboBox.Text == "钛酸锂") { temp[1] = 2; }
-                else if (batType_comboBox.Text == "锂电容") { temp[1] = 3; }
+                else if (batType_comboBox.Text == "钠离子") { temp[1] = 3; }
                 else { temp[1] = 0xFF; }
                 scommWriteDataAndCheckReturn(ID, 75, temp, 1);
                 // A chemistry change triggers a delayed page refresh after polling resumes.

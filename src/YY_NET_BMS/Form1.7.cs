@@ -444,6 +444,118 @@ namespace YY_NET_BMS
 
         }
 
+        #region 固件升级
+        private void tb_file_DoubleClick(object sender, EventArgs e)
+        {
+            btn_open_file_Click(sender, e);
+        }
+
+        /// <summary>
+        /// Picks the firmware .hex file; its image goes to allBinData for btn_start_Click.
+        /// </summary>
+        private void btn_open_file_Click(object sender, EventArgs e)
+        {
+            OpenFileDialog choofdlog = new OpenFileDialog();
+            choofdlog.Filter = "hex files (*.hex)|*.hex|All files (*.*)|*.*";
+            if (choofdlog.ShowDialog() != DialogResult.OK)
+            {
+                return;
+            }
+            tb_file.Text = choofdlog.FileName;
+            allBinData = hex2Bin.hex2BinByte(tb_file.Text, "");
+            if (allBinData != null)
+            {
+                rt_append_log("open hex file ok! " + allBinData.Length.ToString() + " bytes");
+            }
+        }
+
+        /// <summary>
+        /// Upgrades the firmware through the bootloader with the port handling of button15_Click:
+        /// polling suspended, line settings tried in the same order, port restored and polling
+        /// resumed at the end.
+        /// </summary>
+        private void btn_start_Click(object sender, EventArgs e)
+        {
+            if (allBinData == null || "" == tb_file.Text)
+            {
+                MessageBox.Show("请先打开文件");
+                return;
+            }
+            if (false == Comm.IsOpen)
+            {
+                MessageBox.Show("串口未打开");
+                return;
+            }
+            if (RequestBMSResponseDataInfThread.IsAlive)
+            {
+                try
+                {
+                    timer_Read.Enabled = false;
+                    RequestBMSResponseDataInfThread.Suspend();//挂起进程
+                    Application.DoEvents();
+                }
+                catch
+                {
+                    rt_append_log("请重试");
+                    return;
+                }
+            }
+            int savedBaudRate = Comm.BaudRate;
+            Parity savedParity = Comm.Parity;
+            int[] bauds = { savedBaudRate, 9600, 115200, 4800, 9600, 38400 };
+            Parity[] parities = { savedParity, Parity.None, Parity.None, Parity.None, Parity.Even, Parity.Even };
+            bool ret = false;
+            for (int i = 0; i < bauds.Length && ret == false; i++)
+            {
+                Comm.BaudRate = bauds[i];
+                Comm.Parity = parities[i];
+                Thread.Sleep(200);
+                ret = bootLoader.enterBootLoader();
+            }
+            if (ret)
+            {
+                Comm.BaudRate = 9600;
+                Comm.Parity = Parity.None;
+                Thread.Sleep(200);
+                ret = bootLoader.enterBootLoader();
+            }
+            pbar.Value = 0;
+            if (!ret)
+            {
+                rt_append_log("enter bootloader failed");
+                MessageBox.Show("进入boot失败");
+            }
+            else
+            {
+                rt_append_log("enter bootloader ok");
+                if (!bootLoader.clearFlash())
+                {
+                    rt_append_log("clear flash failed");
+                }
+                else if (!bootLoader.SendHexFile(allBinData, pbar))
+                {
+                    rt_append_log("write flash failed");
+                    pbar.Value = 0;
+                }
+                else if (!bootLoader.ExitDataMode())
+                {
+                    rt_append_log("exit data mode failed");
+                }
+                else
+                {
+                    bootLoader.roolBackMCU();
+                    pbar.Value = 100;
+                    rt_append_log("upgrade ok! run in firmware");
+                }
+            }
+            Comm.BaudRate = savedBaudRate;
+            Comm.Parity = savedParity;
+            timer_Read.Enabled = true;
+            RequestBMSResponseDataInfThread.Resume();//挂起的线程恢复运行
+            Application.DoEvents();
+        }
+        #endregion
+
  
         private void checkBox4_CheckedChanged(object sender, EventArgs e)
         {
