@@ -1,0 +1,51 @@
+/*
+ * ptyioctl.c - part of the BMS device stand-in (stubs/), NOT the real board or any of its software.
+ *
+ * LD_PRELOAD library for running the PC tool under Mono against a pseudo-terminal made by socat.
+ * Mono's SerialPort.Open() sets and reads the modem lines (DTR/RTS, CTS/DSR/CD) with the ioctls
+ * TIOCMGET / TIOCMSET / TIOCMBIS / TIOCMBIC. A pty has no modem lines and those ioctls fail with
+ * ENOTTY/EINVAL ("Inappropriate ioctl for device"), so Open() throws. This library passes every
+ * ioctl to libc and, only when one of those four fails with ENOTTY or EINVAL, makes it succeed
+ * with emulated line state (one word per fd; CTS, DSR and CD read as asserted).
+ *
+ * Build:  gcc -shared -fPIC -O2 -o stubs/ptyioctl.so stubs/ptyioctl.c -ldl
+ * Use:    LD_PRELOAD=$PWD/stubs/ptyioctl.so mono YY_NET_BMS_PC_TOOL.exe
+ */
+#define _GNU_SOURCE
+#include <dlfcn.h>
+#include <errno.h>
+#include <stdarg.h>
+#include <sys/ioctl.h>
+#include <termios.h>
+
+#define MAXFD 4096
+static int lines[MAXFD];      /* emulated output lines (DTR, RTS) per fd */
+static int (*real_ioctl)(int, unsigned long, ...);
+
+int ioctl(int fd, unsigned long req, ...)
+{
+    va_list ap;
+    void *arg;
+    int r, *p, in;
+
+    va_start(ap, req);
+    arg = va_arg(ap, void *);
+    va_end(ap);
+    if (!real_ioctl)
+        real_ioctl = (int (*)(int, unsigned long, ...))dlsym(RTLD_NEXT, "ioctl");
+    r = real_ioctl(fd, req, arg);
+    if (r == 0 || (errno != ENOTTY && errno != EINVAL) || fd < 0 || fd >= MAXFD)
+        return r;
+    if (req != TIOCMGET && req != TIOCMSET && req != TIOCMBIS && req != TIOCMBIC)
+        return r;
+    p = (int *)arg;
+    in = TIOCM_CTS | TIOCM_DSR | TIOCM_CAR;
+    switch (req) {
+    case TIOCMGET: if (!p) { errno = EFAULT; return -1; } *p = (lines[fd] & (TIOCM_DTR | TIOCM_RTS)) | in; break;
+    case TIOCMSET: if (p) lines[fd] = *p; break;
+    case TIOCMBIS: if (p) lines[fd] |= *p; break;
+    case TIOCMBIC: if (p) lines[fd] &= ~*p; break;
+    }
+    errno = 0;
+    return 0;
+}
