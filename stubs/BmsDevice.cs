@@ -14,7 +14,8 @@
 //             "write ADDR REG HEXDATA" for each 0x11 write received (in order), "event ADDR TICK ID VALUE",
 //             "param ADDR HEX512", "hwcfg HEX128", "flash LENGTH"   (all numbers hex 0x.., ADDR decimal)
 //   --silent  SILENCE: while this file exists, nothing is answered (requests are ignored, not stored).
-//             If the file holds unit addresses (e.g. "2"), only those units are silent.
+//             If the file holds unit addresses (e.g. "2"), only those units are silent (the bootloader
+//             still answers then; it is silent when the file is empty or says "all"). Checked per request.
 //   --delay   ms from a complete request to the Modbus reply (20..100 works; default 40)
 //   --bl-delay ms before a bootloader reply (default 20; A6 is answered after 300 ms, after the tool's reopen)
 //
@@ -27,14 +28,22 @@
 //   REG text STRING        ASCII bytes (rest of the line)
 //   event TICK ID VALUE    a record preloaded into the event log (ID bit 15 = tick is RTC time)
 //   hwcfg B0 B1 ..         hardware table bytes (appended; 128 in all, default: magic 0x66881122, cfgVer 1)
-// Registers 0 and 0xFF always hold the unit's address; a write to register 0 moves the unit to the new address.
+// Registers 0 and 0xFF always hold the unit's address; a write to register 0 moves the unit to the new address
+// (1..255, not one another unit has; otherwise it is acknowledged and the address stays).
+// Ready: once it has opened --dev it writes the dump file (if any) and prints "BmsDevice: stand-in BMS on ...".
 //
 // Protocol: function 3 read -> [ID][03][2n][data][crcLo][crcHi]; function 0x11 write (length = byte count)
 // -> 8-byte echo. Writes to byte-pair registers (BytePairRegs) take [selector, value]: selector 1 = first
 // byte, 0 = second byte. Other writes store their bytes from the register's first byte on. Register 0x3FC
 // with data 00 00 returns the event log, 0x41C with 00 00 the 512-byte parameter image, 0x41D with 18 bytes
 // [i, ~i, 16 bytes] stores part i of it. Registers 69-70 (RTC, if nonzero) and 71-72 (run seconds) count
-// seconds. Bootloader frames FE FE .. FD FD: A0/A1/A3/A4/A6/A7/A8 -> B0..B8, A5 no reply.
+// seconds. Every register write (not stream requests or import parts) adds an event record (tick = RTC with id bit 15 when the RTC is set, else run seconds;
+// value = the register's 16-bit value after the write; the last 1000 are kept). The parameter image starts as
+// the bytes of registers 130..385. Unknown address, bad CRC, other function codes: no reply.
+// Bootloader frames FE FE .. FD FD (checksum checked): A0/A1/A3/A4/A6/A7/A8 -> FE FE Bx 00 Bx FD FD, A5 no reply.
+// A1 empties the flash image, A3 stores a 256-byte page (page u16 LE first), A8 stores the 128-byte hardware
+// table, A7 returns FE FE B7 <table, A5-stuffed> 00 chk FD FD (the tool's readHwCfg drops the byte before chk).
+// The bootloader serves one flash image and table for the whole line (no boot mode is kept).
 using System;
 using System.Collections.Generic;
 using System.IO;
