@@ -45,5 +45,5 @@ for i in $(seq 100); do [ -f "$DUMP" ] && break; sleep 0.1; done
 [ -f "$DUMP" ] || { echo "BmsDevice did not start (see $LOG)"; cat "$LOG"; stop; exit 1; }
 echo "BMS stand-in running: program port $PORT, device end $DEV, units $ADDR, registers $REGS"
 echo "  dump $DUMP, flash $FLASH, log $LOG; silence: touch $SILENT (or echo 2 > $SILENT); stop: $0 stop"
-echo "Start the program with:"
-echo "  LD_PRELOAD=$here/ptyioctl.so xvfb-run -a mono bin/Debug/net48/YY_NET_BMS_PC_TOOL.exe"
+echo "Start the program with (then pick $PORT in its port list and press Open):"
+echo "  LD_PRELOAD=$here/ptyioctl.so MONO_IOMAP=all xvfb-run -a mono bin/Debug/net48/YY_NET_BMS_PC_TOOL.exe"
