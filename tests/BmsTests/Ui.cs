@@ -12,6 +12,7 @@ namespace BmsTests
     public static class Ui
     {
         static Form marshal;
+        static Thread uiThread;
 
         static Form Marshal
         {
@@ -28,7 +29,7 @@ namespace BmsTests
         static void Start()
         {
             var ready = new ManualResetEvent(false);
-            var thread = new Thread(() =>
+            var thread = uiThread = new Thread(() =>
             {
                 marshal = new Form { ShowInTaskbar = false };
                 marshal.Load += (s, e) => ready.Set();
@@ -56,6 +57,21 @@ namespace BmsTests
 
         public static void Run(Action a) => Run(() => { a(); return true; });
 
+        /// <summary>Closes the message box that is open, if any, and returns its text.</summary>
+        public static string CloseMessage() => Run(() =>
+        {
+            foreach (Form f in Application.OpenForms)
+            {
+                if (f.GetType().Name == "MessageBoxForm")
+                {
+                    string t = (string)f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f);
+                    f.Close();
+                    return t;
+                }
+            }
+            return null;
+        });
+
         /// <summary>Starts the action on the UI thread, closes the first message box it shows
         /// and returns that box's text.</summary>
         public static string RunExpectingMessage(Action a, int timeoutMs = 20000)
@@ -64,23 +80,29 @@ namespace BmsTests
             DateTime end = DateTime.Now.AddMilliseconds(timeoutMs);
             while (DateTime.Now < end)
             {
-                string text = Run(() =>
-                {
-                    foreach (Form f in Application.OpenForms)
-                    {
-                        if (f.GetType().Name == "MessageBoxForm")
-                        {
-                            string t = (string)f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f);
-                            f.Close();
-                            return t;
-                        }
-                    }
-                    return null;
-                });
+                string text = CloseMessage();
                 if (text != null) { Marshal.EndInvoke(pending); return text; }
                 Thread.Sleep(50);
             }
             throw new TimeoutException("no message box");
+        }
+
+        /// <summary>Shows a new program window, runs the test on it and closes it again.</summary>
+        public static void WithForm1(Action<Form> test)
+        {
+            Form form = NewForm1();
+            try
+            {
+                // The program's worker threads are foreground threads, ended by its FormClosed
+                // handler; made background here so that a failed test cannot keep the run alive.
+                Get<Thread>(form, "RequestBMSResponseDataInfThread").IsBackground = true;
+                test(form);
+            }
+            finally
+            {
+                while (CloseMessage() != null) { }
+                Close(form);
+            }
         }
 
         /// <summary>Waits until the condition, checked on the UI thread, holds.</summary>
@@ -124,8 +146,23 @@ namespace BmsTests
         /// also for controls on pages that the edition removes.</summary>
         public static void Press(object form, string control)
         {
-            Control c = Get<Control>(form, control);
-            typeof(Control).GetMethod("OnClick", All).Invoke(c, new object[] { EventArgs.Empty });
+            Run(() =>
+            {
+                Control c = Get<Control>(form, control);
+                typeof(Control).GetMethod("OnClick", All).Invoke(c, new object[] { EventArgs.Empty });
+            });
+        }
+
+        /// <summary>Closes the program's window; its FormClosed handler ends the application's
+        /// message loop (Application.Exit), so the next test starts a new UI thread.</summary>
+        public static void Close(Form form)
+        {
+            Run(() => form.Close());
+            lock (typeof(Ui))
+            {
+                uiThread.Join(10000);
+                marshal = null;
+            }
         }
 
         /// <summary>Creates and shows the program's main window on the UI thread.</summary>

@@ -8,8 +8,7 @@ namespace BmsTests
         [Fact]
         public void WindowOpensOnMonitorPageWithChineseCaptions()
         {
-            Form form = Ui.NewForm1();
-            Ui.Run(() =>
+            Ui.WithForm1(form => Ui.Run(() =>
             {
                 TabControl tabs = Ui.Get<TabControl>(form, "tabBMS");
                 Assert.Same(Ui.Get<TabPage>(form, "tabMonitorPage"), tabs.SelectedTab);
@@ -18,8 +17,7 @@ namespace BmsTests
                 Assert.Equal("固件&测试", Ui.Get<TabPage>(form, "tabAdvanceSetPage").Text);
                 Assert.Equal(3, tabs.TabPages.Count);
                 Assert.Equal(form.MaximumSize, form.Size);
-                form.Close();
-            });
+            }));
         }
     }
 }

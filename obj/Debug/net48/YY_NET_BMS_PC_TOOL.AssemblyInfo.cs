@@ -13,7 +13,7 @@ using System.Reflection;
 [assembly: System.Reflection.AssemblyCompanyAttribute("YY_NET_BMS_PC_TOOL")]
 [assembly: System.Reflection.AssemblyConfigurationAttribute("Debug")]
 [assembly: System.Reflection.AssemblyFileVersionAttribute("1.0.0.0")]
-[assembly: System.Reflection.AssemblyInformationalVersionAttribute("1.0.0+2b5c2f7eafd66de3e319b57f28e96a175c8124ad")]
+[assembly: System.Reflection.AssemblyInformationalVersionAttribute("1.0.0+84fd8f03c099db0950d120d0f30b5662b2be6c4c")]
 [assembly: System.Reflection.AssemblyProductAttribute("YY_NET_BMS_PC_TOOL")]
 [assembly: System.Reflection.AssemblyTitleAttribute("YY_NET_BMS_PC_TOOL")]
 [assembly: System.Reflection.AssemblyVersionAttribute("1.0.0.0")]
