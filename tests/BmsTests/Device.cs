@@ -15,7 +15,7 @@ namespace BmsTests
     public sealed class Device : IDisposable
     {
         public static readonly string Root = FindRoot();
-        public const string Port = "/dev/ttyUSB9";
+        public static readonly string Port = Environment.GetEnvironmentVariable("BMS_TEST_PORT") ?? "/dev/ttyUSB9";
         public readonly string Dir = Path.Combine(Path.GetTempPath(), "bmstest-" + Guid.NewGuid().ToString("N"));
         public string DumpPath => Path.Combine(Dir, "dump.txt");
         public string FlashPath => Path.Combine(Dir, "flash.bin");

@@ -14,32 +14,30 @@ namespace BmsTests
         static Form marshal;
         static Thread uiThread;
 
-        static Form Marshal
-        {
-            get
-            {
-                lock (typeof(Ui))
-                {
-                    if (marshal == null) Start();
-                    return marshal;
-                }
-            }
-        }
+        static Form Marshal => marshal ?? throw new InvalidOperationException("no window: call NewForm1 first");
 
-        static void Start()
+        /// <summary>Starts a UI thread that runs the program's main window as Program.Main does
+        /// (Application.Run), and returns the window once it is shown.</summary>
+        public static Form NewForm1()
         {
             var ready = new ManualResetEvent(false);
-            var thread = uiThread = new Thread(() =>
+            Exception error = null;
+            uiThread = new Thread(() =>
             {
-                marshal = new Form { ShowInTaskbar = false };
-                marshal.Load += (s, e) => ready.Set();
-                marshal.Opacity = 0;
-                Application.Run(marshal);
+                try
+                {
+                    var form = new YY_NET_BMS.Form1();
+                    form.Shown += (s, e) => { marshal = form; ready.Set(); };
+                    Application.Run(form);
+                }
+                catch (Exception e) { error = e; ready.Set(); }
             });
-            thread.SetApartmentState(ApartmentState.STA);
-            thread.IsBackground = true;
-            thread.Start();
+            uiThread.SetApartmentState(ApartmentState.STA);
+            uiThread.IsBackground = true;
+            uiThread.Start();
             ready.WaitOne();
+            if (error != null) throw new Exception("Form1 did not open: " + error.Message, error);
+            return marshal;
         }
 
         /// <summary>Runs f on the UI thread; an exception comes back to the test's thread.</summary>
@@ -153,27 +151,13 @@ namespace BmsTests
             });
         }
 
-        /// <summary>Closes the program's window; its FormClosed handler ends the application's
-        /// message loop (Application.Exit), so the next test starts a new UI thread.</summary>
+        /// <summary>Closes the program's window; its FormClosed handler ends the message loop
+        /// (Application.Exit).</summary>
         public static void Close(Form form)
         {
             Run(() => form.Close());
-            lock (typeof(Ui))
-            {
-                uiThread.Join(10000);
-                marshal = null;
-            }
-        }
-
-        /// <summary>Creates and shows the program's main window on the UI thread.</summary>
-        public static Form NewForm1()
-        {
-            return Run(() =>
-            {
-                Form f = new YY_NET_BMS.Form1();
-                f.Show();
-                return f;
-            });
+            uiThread.Join(10000);
+            marshal = null;
         }
     }
 }
