@@ -186,10 +186,9 @@ namespace YY_NET_BMS
             // the form.
             while (true)
             {
-                // Polls every 100 ms until the reader sets dataCanSavedAgain. This loop clears
-                // dataSaveState, not dataCanSavedAgain, so whether the next row waits for fresh
-                // data depends on how the two flags are tied elsewhere.
-                if (!stBMS.dataCanSavedAgain)
+                // Polls every 100 ms until the reader sets dataSaveState after a unit's full cycle;
+                // clearing it below lets the reader go on to the next unit.
+                if (!stBMS.dataSaveState)
                 {
                     Thread.Sleep(_100ms);
                     continue;
