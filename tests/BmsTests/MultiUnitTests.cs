@@ -8,12 +8,17 @@ namespace BmsTests
 {
     public class MultiUnitTests
     {
-        [Fact]
-        public void TwoUnitsPolledGiveOneSheetEachWithTheirOwnValues()
+        static string TwoUnits()
         {
             string regs = Path.GetTempFileName();
             File.WriteAllText(regs, File.ReadAllText(Path.Combine(Device.Root, "stubs/sample-registers.txt")) + "\nunit 2\n76 u32 48000\n");
-            using (var device = new Device(regs, "1,2"))
+            return regs;
+        }
+
+        [Fact]
+        public void TwoUnitsPolledGiveOneSheetEachWithTheirOwnValues()
+        {
+            using (var device = new Device(TwoUnits(), "1,2"))
             {
                 Ui.WithForm1(form =>
                 {
@@ -39,6 +44,26 @@ namespace BmsTests
                     for (int row = 2; row <= sheet.Dimension.Rows; row++)
                         Assert.Equal(volts, sheet.Cells[row, 12].Value);
                 }
+            }
+        }
+
+        [Fact]
+        public void ChosenUnitAloneIsPolled()
+        {
+            using (var device = new Device(TwoUnits(), "1,2"))
+            {
+                Ui.WithForm1(form =>
+                {
+                    Ui.Run(() =>
+                    {
+                        Ui.Get<CheckBox>(form, "chooseSa_checkBox2").Checked = true;
+                        Ui.Get<ComboBox>(form, "chooseSa_comboBox1").SelectedIndex = 1;
+                    });
+                    Device.Connect(form);
+                    Assert.True(Ui.WaitFor(() => Ui.Get<int>(form, "SendCount") >= 14));
+                    Assert.Equal("48.00V", Ui.Run(() => Ui.Get<Control>(form, "sysVol_Label").Text));
+                    Device.Disconnect(form);
+                });
             }
         }
     }
