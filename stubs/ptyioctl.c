@@ -49,3 +49,43 @@ int ioctl(int fd, unsigned long req, ...)
     errno = 0;
     return 0;
 }
+
+/*
+ * A pty also drops the parity bits (PARENB, PARODD, CMSPAR) of c_cflag, and glibc's tcsetattr then
+ * fails with EINVAL, so Mono cannot set Parity.Even/Odd. When it fails so, tcsetattr is done again
+ * without the parity bits; the bits asked for are kept per fd and tcgetattr reports them.
+ */
+#define PARITY_BITS (PARENB | PARODD | CMSPAR)
+static int parity[MAXFD];     /* parity bits asked for + 1 (0: none asked for on this fd) */
+static int (*real_tcsetattr)(int, int, const struct termios *);
+static int (*real_tcgetattr)(int, struct termios *);
+
+int tcsetattr(int fd, int act, const struct termios *t)
+{
+    struct termios plain;
+    int r;
+
+    if (!real_tcsetattr)
+        real_tcsetattr = (int (*)(int, int, const struct termios *))dlsym(RTLD_NEXT, "tcsetattr");
+    r = real_tcsetattr(fd, act, t);
+    if (r != 0 && errno == EINVAL && t && (t->c_cflag & PARENB)) {
+        plain = *t;
+        plain.c_cflag &= ~PARITY_BITS;
+        r = real_tcsetattr(fd, act, &plain);
+    }
+    if (r == 0 && t && fd >= 0 && fd < MAXFD)
+        parity[fd] = (t->c_cflag & PARITY_BITS) + 1;
+    return r;
+}
+
+int tcgetattr(int fd, struct termios *t)
+{
+    int r;
+
+    if (!real_tcgetattr)
+        real_tcgetattr = (int (*)(int, struct termios *))dlsym(RTLD_NEXT, "tcgetattr");
+    r = real_tcgetattr(fd, t);
+    if (r == 0 && t && fd >= 0 && fd < MAXFD && parity[fd])
+        t->c_cflag = (t->c_cflag & ~PARITY_BITS) | (parity[fd] - 1);
+    return r;
+}
