@@ -161,6 +161,8 @@ namespace YY_NET_BMS
             curtCaliGain1_textBox.Text = curtCaliGain1_label.Text;              //电流校准
             curtCaliOffset1_textBox.Text = curtCaliOffset1_label.Text;
             panelType_comboBox1.Text = panelType_label82.Text;                  //Panel类型
+            keyMode_comboBox.Text = keyMode_label2.Text;
+            usWarnMode_comboBox1.Text = usWarnMode_label163.Text;
         }
         //升级与测试页面域赋值
         private void tabAdvanceSetPageRefresh()
@@ -774,15 +776,14 @@ scommClearRecvBuf();
 
 
 
-            // The label holds the mode index as text, so it is compared with SelectedIndex rather
-            // than the displayed item.
-            if (usWarnMode_label163.Text != this.usWarnMode_comboBox1.SelectedIndex.ToString())
+            // The label holds the mode's name, as the list items do; the index is what is sent.
+            if (usWarnMode_label163.Text != this.usWarnMode_comboBox1.Text)
             {
                 temp[1] =(byte)this.usWarnMode_comboBox1.SelectedIndex;
                 temp[0] = 1;//PARA_ID_USWARNVAL,PARA_ID_USWARNMODE,
                 scommWriteDataAndCheckReturn(ID, 166, temp, 1);
             }
-            if (usVolWarn_label2.Text != this.usVolWarn_textBox.Text)
+            if (usVolWarn_label2.Text.Replace("mV", "") != this.usVolWarn_textBox.Text)
             {
                 ushort gettemp = ushort.Parse(this.usVolWarn_textBox.Text);
                 temp[1] = Convert.ToByte((gettemp >> 8) & 0xFF);

@@ -1,0 +1,174 @@
+using System.Linq;
+using System.Windows.Forms;
+using Xunit;
+
+namespace BmsTests
+{
+    public class ParameterTests
+    {
+        /// <summary>Puts the page back into tabBMS if the edition removed it (as the code's own unlock does),
+        /// selects it once the device values are shown, and waits until the page's fields are filled.</summary>
+        static void ShowPage(Form form, string page, string filledField)
+        {
+            Assert.True(Ui.WaitFor(() => Ui.Get<Control>(form, "ovWarn_label2").Text != "" && Ui.Get<Control>(form, "ocChrgDelay_label4").Text != ""));
+            Ui.Run(() =>
+            {
+                var tabs = Ui.Get<TabControl>(form, "tabBMS");
+                var p = Ui.Get<TabPage>(form, page);
+                if (!tabs.TabPages.Contains(p)) tabs.TabPages.Add(p);
+                tabs.SelectedTab = p;
+            });
+            Assert.True(Ui.WaitFor(() => Ui.Get<Control>(form, filledField).Text != ""));
+        }
+
+        static void Type(Form form, string field, string text) => Ui.Run(() => Ui.Get<Control>(form, field).Text = text);
+
+        static string Text(Form form, string field) => Ui.Run(() => Ui.Get<Control>(form, field).Text);
+
+        static string[] AllWrites(Device device) => device.Dump().Where(l => l.StartsWith("write ")).ToArray();
+
+        [Fact]
+        public void ParaSetItemWritesRegisterAndNextPollShowsIt()
+        {
+            using (var device = new Device())
+            {
+                Ui.WithForm1(form =>
+                {
+                    Device.Connect(form);
+                    ShowPage(form, "tabParaSetPage", "ovWarn_textBox");
+                    Assert.Equal("3650", Text(form, "ovWarn_textBox"));
+                    Type(form, "ovWarn_textBox", "3600");
+                    Ui.Press(form, "paraOvSet_button5");
+                    Type(form, "otChrgWarn_textBox", "50");
+                    Ui.Press(form, "paraOtChrgSet_button7");
+
+                    Assert.Equal(new[] { "100E" }, device.Writes(169));   // plain 16-bit, low byte first
+                    Assert.Equal(new[] { "015A" }, device.Writes(200));   // [selector 1 = high byte, 50 + 40]
+                    Assert.Contains(Ui.Get<string>(form, "strSetSuc"), Text(form, "paraSetLog_textBox1"));
+                    Assert.True(Ui.WaitFor(() => Ui.Get<Control>(form, "ovWarn_label2").Text == "3600mV"
+                        && Ui.Get<Control>(form, "otChrgWarn_label2").Text == "50℃"));
+                });
+            }
+        }
+
+        [Fact]
+        public void ParaSetBatchWritesOnlyTheRedFields()
+        {
+            using (var device = new Device())
+            {
+                Ui.WithForm1(form =>
+                {
+                    Device.Connect(form);
+                    ShowPage(form, "tabParaSetPage", "ovWarn_textBox");
+                    Type(form, "ovWarn_textBox", "3600");
+                    Type(form, "utChrgWarn_textBox", "2");
+                    Ui.Run(() => Ui.Call(form, "RefreshLabelColour"));
+                    Ui.Press(form, "button21");
+
+                    Assert.Equal(new[] { "write 1 0x00A9 100E", "write 1 0x00C9 012A" }, AllWrites(device));
+                });
+            }
+        }
+            [Fact]
+        public void HkDefaultsWriteRecoveryValueAndOutputConfiguration()
+        {
+            using (var device = new Device())
+            {
+                Ui.WithForm1(form =>
+                {
+                    Device.Connect(form);
+                    ShowPage(form, "tabHkDefset", "ovrWarn_textBox");
+                    Assert.Equal("3450", Text(form, "ovrWarn_textBox"));
+                    Type(form, "ovrWarn_textBox", "3400");
+                    Ui.Press(form, "userSetOvr_button5");
+                    Ui.Run(() =>
+                    {
+                        Ui.Get<ComboBox>(form, "do1alg_comboBox1").SelectedIndex = 1;
+                        Ui.Get<ComboBox>(form, "do1Soc_comboBox2").SelectedIndex = 80;
+                        Ui.Get<ComboBox>(form, "do1Io_comboBox3").SelectedIndex = 1;
+                    });
+                    Ui.Press(form, "do1set__button1");
+
+                    Assert.Equal(new[] { "480D" }, device.Writes(170));
+                    Assert.Equal(new[] { "1150" }, device.Writes(0xA4));   // flags low byte, SOC % high byte
+                    Assert.Contains("设置成功", Text(form, "userPageLog_textBox2"));
+                    Assert.True(Ui.WaitFor(() => Ui.Get<Control>(form, "ovrWarn_label2").Text == "3400mV"
+                        && Ui.Get<Control>(form, "do1AlgSoc_label233").Text == "80%" && Ui.Get<Control>(form, "do1AlgMode_label203").Text == "<"));
+                });
+            }
+        }
+
+        [Fact]
+        public void DebugBatchWritesOnlyTheRedFieldsAndSetterWritesItsByte()
+        {
+            using (var device = new Device())
+            {
+                Ui.WithForm1(form =>
+                {
+                    Device.Connect(form);
+                    ShowPage(form, "tabDebugPage", "ovDelay_textBox");
+                    Type(form, "ovDelay_textBox", "9");
+                    Type(form, "uvKillVol_textBox4", "2400");
+                    Ui.Run(() => Ui.Call(form, "RefreshLabelColour"));
+                    Ui.Press(form, "deepDebug_button6");
+                    Assert.Equal(new[] { "write 1 0x00AF 6009", "write 1 0x00AB 0109" }, AllWrites(device));
+
+                    Type(form, "ovrDelay_textBox", "7");
+                    Ui.Press(form, "dbgOvrT_button39");
+                    Assert.Equal("0007", device.Writes(171).Last());
+                    Assert.Contains(Ui.Get<string>(form, "strSetSuc"), Text(form, "dbglog_textBox1"));
+                    Assert.True(Ui.WaitFor(() => Ui.Get<Control>(form, "ovDelay_label4").Text == "9S"
+                        && Ui.Get<Control>(form, "ovrDelay_label4").Text == "7S" && Ui.Get<Control>(form, "uvKillVol_label4").Text == "2400mV"));
+                });
+            }
+        }
+
+        [Fact]
+        public void ReservedPageShowsDeviceValues()
+        {
+            using (var device = new Device())
+            {
+                Ui.WithForm1(form =>
+                {
+                    Device.Connect(form);
+                    ShowPage(form, "tabRsvPage", "emptyWarn_textBox");
+                    Assert.Equal("2800", Text(form, "emptyWarn_textBox"));
+                    Assert.Equal("2", Text(form, "emptyCurt_textBox"));
+                    Assert.Equal("10", Text(form, "emptyDelay_textBox"));
+                    Assert.Equal("3.0", Text(form, "fullCurt_textBox4"));
+                });
+            }
+        }
+
+        [Fact]
+        public void InvalidEntryShowsItsMessageAndWritesNothing()
+        {
+            using (var device = new Device())
+            {
+                Ui.WithForm1(form =>
+                {
+                    Device.Connect(form);
+                    ShowPage(form, "tabParaSetPage", "ovWarn_textBox");
+                    string invalid = Ui.Get<string>(form, "strInputInvild");
+                    Type(form, "devName_textBox", "ab");
+                    Assert.Equal(invalid, Ui.RunExpectingMessage(() => Ui.Press(form, "paraDevName_button23")));
+                    Type(form, "sumOvWarn_textBox", "0");
+                    Assert.Equal(invalid, Ui.RunExpectingMessage(() => Ui.Press(form, "paraSumOvSet_button5")));
+                    Type(form, "dealCurtUpper_textBox", "3");
+                    Assert.Equal(invalid, Ui.RunExpectingMessage(() => Ui.Press(form, "dbgidle2DsgCurt_button6")));
+                    Assert.Empty(AllWrites(device));
+                });
+            }
+        }
+
+        [Fact]
+        public void SetWithPortClosedSaysSo()
+        {
+            Ui.WithForm1(form =>
+            {
+                Assert.Equal(Ui.Get<string>(form, "strCloseOrDisconn"), Ui.RunExpectingMessage(() => Ui.Press(form, "paraOvSet_button5")));
+                Assert.Equal(Ui.Get<string>(form, "strCloseOrDisconn"), Ui.RunExpectingMessage(() => Ui.Press(form, "dbgOvT_button40")));
+            });
+        }
+    }
+}
