@@ -155,6 +155,15 @@ namespace BmsTests
         /// (Application.Exit).</summary>
         public static void Close(Form form)
         {
+            // The poller is stopped first: FormClosed resumes and aborts it, and a poller that runs
+            // on into its Invoke after the window is gone would end the test run.
+            Thread poller = Get<Thread>(form, "RequestBMSResponseDataInfThread");
+            if (poller.IsAlive)
+            {
+                if ((poller.ThreadState & ThreadState.Suspended) != 0) poller.Resume();
+                poller.Abort();
+                poller.Join(10000);
+            }
             Run(() => form.Close());
             uiThread.Join(10000);
             marshal = null;
