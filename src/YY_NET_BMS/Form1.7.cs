@@ -2,6 +2,7 @@ using System;
 using System.Windows.Forms;
 using System.IO.Ports;
 using System.Threading;
+using System.Linq;
 
 using OfficeOpenXml;
 namespace YY_NET_BMS
@@ -486,6 +487,15 @@ namespace YY_NET_BMS
                 MessageBox.Show("串口未打开");
                 return;
             }
+            // As label65 says, the newest HEX file in the chosen file's folder is the one programmed.
+            System.IO.FileInfo newest = new System.IO.DirectoryInfo(System.IO.Path.GetDirectoryName(System.IO.Path.GetFullPath(tb_file.Text)))
+                .GetFiles("*.hex").OrderByDescending(f => f.LastWriteTime).FirstOrDefault();
+            if (newest != null && newest.FullName != System.IO.Path.GetFullPath(tb_file.Text))
+            {
+                tb_file.Text = newest.FullName;
+                allBinData = hex2Bin.hex2BinByte(tb_file.Text, "");
+                rt_append_log("open hex file ok! " + tb_file.Text);
+            }
             if (RequestBMSResponseDataInfThread.IsAlive)
             {
                 try
@@ -543,6 +553,7 @@ namespace YY_NET_BMS
                 }
                 else
                 {
+                    rt_append_log("clear flash ok, write flash ok, exit data mode ok");
                     bootLoader.roolBackMCU();
                     pbar.Value = 100;
                     rt_append_log("upgrade ok! run in firmware");
