@@ -761,16 +761,21 @@ namespace YY_NET_BMS
             }
 
             Thread.Sleep(300);
-            recvLen = Comm.BytesToRead;
+            // The reply is read as it arrives, since the serial driver holds at most 4095 bytes
+            // (511 records) at a time; it is complete once a 200 ms poll brings nothing new.
+            List<byte> recv = new List<byte>();
             while (timeErrCnt < 10)
             {
                 Thread.Sleep(200);
                 timeErrCnt++;
-                if ((Comm.BytesToRead != 0) && (recvLen == Comm.BytesToRead))
+                recvLen = Comm.BytesToRead;
+                if ((recvLen == 0) && (recv.Count != 0))
                 {
                     break;
                 }
-                recvLen = Comm.BytesToRead;
+                byte[] part = new byte[recvLen];
+                if (recvLen > 0) Comm.Read(part, 0, recvLen);//读取串口数据
+                recv.AddRange(part);
             }
             if (timeErrCnt >= 10)
             {
@@ -779,8 +784,7 @@ namespace YY_NET_BMS
                 return null;
             }
 
-            byte[] buf = new byte[recvLen];
-            Comm.Read(buf, 0, recvLen);//读取串口数据
+            byte[] buf = recv.ToArray();
 
             if (buf.Length > 3)
             {

@@ -13,6 +13,19 @@ namespace BmsTests
         static void SetText(Form form, string control, string text) => Ui.Run(() => Ui.Get<Control>(form, control).Text = text);
         static string Str(Form form, string name) => Ui.Get<string>(form, name);
 
+        /// <summary>Presses the button; returns the text of a message box it shows (closed), else null.</summary>
+        static string PressClosingMessages(Form form, string button)
+        {
+            var press = new Thread(() => Ui.Press(form, button));
+            press.Start();
+            while (!press.Join(100))
+            {
+                string text = Ui.CloseMessage();
+                if (text != null) { press.Join(); return text; }
+            }
+            return null;
+        }
+
         [Fact]
         public void UpgradeTestPageCommandsReachTheStandIn()
         {
@@ -44,7 +57,11 @@ namespace BmsTests
         [Fact]
         public void EventRecordsDecodeWhatTheStandInReceivedAndAreSaved()
         {
-            using (var device = new Device())
+            // 600 run-time records before the writes: more than the 4095 bytes the serial driver holds at once.
+            string regs = Path.GetTempFileName();
+            File.WriteAllText(regs, File.ReadAllText(Path.Combine(Device.Root, "stubs/sample-registers.txt"))
+                + string.Concat(Enumerable.Repeat("\nevent 90061 0x3F5 0", 600)) + "\n");
+            using (var device = new Device(regs))
             {
                 Ui.WithForm1(form =>
                 {
@@ -52,9 +69,10 @@ namespace BmsTests
                     Ui.Press(form, "BMSCMD_beepOn");
                     Ui.Press(form, "MBSCMD_clsRunTime");
                     int events = device.Dump().Count(l => l.StartsWith("event 1 "));
-                    Ui.Press(form, "evRecord_button2");
+                    Assert.Null(PressClosingMessages(form, "evRecord_button2"));
                     string text = Text(form, "evRecord_textBox1");
                     string[] lines = text.Split(new[] { "\r\n" }, StringSplitOptions.None);
+                    Assert.Equal("[0001 01:01:01]设置手动控制充电开关断开", lines[2]);
                     Assert.Matches(@"^\[\d{4}\.\d\d\.\d\d \d\d:\d\d:\d\d\]设置手动控制蜂鸣器响$", lines[events - 2]);
                     Assert.EndsWith("]设置运行时间清0", lines[events - 1]);
                     Assert.Equal("事件总数：" + events, lines[events]);
