@@ -38,7 +38,7 @@
 // with data 00 00 returns the event log, 0x41C with 00 00 the 512-byte parameter image, 0x41D with 18 bytes
 // [i, ~i, 16 bytes] stores part i of it. Registers 69-70 (RTC, if nonzero) and 71-72 (run seconds) count
 // seconds. Every register write (not stream requests or import parts) adds an event record (tick = RTC with id bit 15 when the RTC is set, else run seconds;
-// value = the register's 16-bit value after the write; the last 1000 are kept). The parameter image starts as
+// value = the first written word, low byte first (for a byte pair: selector low, value high); the last 1000 are kept). The parameter image starts as
 // the bytes of registers 130..385. Unknown address, bad CRC, other function codes: no reply.
 // Bootloader frames FE FE .. FD FD (checksum checked): A0/A1/A3/A4/A6/A7/A8 -> FE FE Bx 00 Bx FD FD, A5 no reply.
 // A1 empties the flash image, A3 stores a 256-byte page (page u16 LE first), A8 stores the 128-byte hardware
@@ -299,7 +299,7 @@ static class BmsDevice
         else Array.Copy(d, 0, u.Mem, 2 * reg, len);
         u.Writes.Add(string.Format("write {0} 0x{1:X4} {2}", u.Addr, reg, Hex(d)));
         uint rtc = u.Get32(69);
-        u.Events.Add(new uint[] { rtc != 0 ? rtc : u.Get32(71), (uint)(reg & 0x7FFF) | (rtc != 0 ? 0x8000u : 0), (uint)u.Get16(reg) });
+        u.Events.Add(new uint[] { rtc != 0 ? rtc : u.Get32(71), (uint)(reg & 0x7FFF) | (rtc != 0 ? 0x8000u : 0), (uint)(len >= 2 ? d[0] | d[1] << 8 : u.Get16(reg)) });
         if (u.Events.Count > 1000) u.Events.RemoveAt(0);
         if (reg == 0x3FE) u.Set32(71, 0);                               // clear run time
         if (reg == 0 && len >= 1)                                       // new address
