@@ -14,7 +14,7 @@ namespace BmsTests
     {
         /// <summary>Writes image as an Intel hex file as the board's toolchain does: 16-byte records, the rest
         /// in one short record, a start-address record, the end record.</summary>
-        static string HexFile(byte[] image)
+        static string HexFile(byte[] image, string folder = null)
         {
             var hex = new StringBuilder();
             for (int a = 0; a < image.Length; a += 16)
@@ -23,7 +23,8 @@ namespace BmsTests
                     .Concat(image.Skip(a).Take(16)).ToArray();
                 hex.Append(":" + BitConverter.ToString(rec).Replace("-", "") + ((byte)-rec.Sum(b => b)).ToString("X2") + "\n");
             }
-            string path = Path.Combine(Path.GetTempPath(), "upgrade-" + Guid.NewGuid().ToString("N") + ".hex");
+            folder = folder ?? Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "upgrade-" + Guid.NewGuid().ToString("N"))).FullName;
+            string path = Path.Combine(folder, Guid.NewGuid().ToString("N") + ".hex");
             File.WriteAllText(path, hex + ":0400000508000131BD\n:00000001FF\n");
             return path;
         }
@@ -72,16 +73,20 @@ namespace BmsTests
         {
             // Page 0 data (FE/FD included), page 1 all FF (skipped), page 2 partly filled.
             byte[] image = Enumerable.Range(0, 645).Select(i => i >= 256 && i < 512 ? (byte)0xFF : (byte)(i * 7 + 1)).ToArray();
-            string hex = HexFile(image);
+            string older = HexFile(new byte[16]);
+            string hex = HexFile(image, Path.GetDirectoryName(older));
+            File.SetLastWriteTime(older, DateTime.Now.AddMinutes(-1));
             using (var device = new Device())
             {
                 Ui.WithForm1(form =>
                 {
                     Device.Connect(form);
-                    PickFile(form, hex);
-                    Assert.Equal(hex, Ui.Run(() => Ui.Get<TextBox>(form, "tb_file").Text));
+                    PickFile(form, older);
+                    Assert.Equal(older, Ui.Run(() => Ui.Get<TextBox>(form, "tb_file").Text));
 
                     Assert.Equal("", PressClosingMessages(form, "btn_start"));
+                    // As label65 says, start programs the newest HEX file in the chosen file's folder.
+                    Assert.Equal(hex, Ui.Run(() => Ui.Get<TextBox>(form, "tb_file").Text));
                     byte[] expected = image.Concat(Enumerable.Repeat((byte)0xFF, 768 - image.Length)).ToArray();
                     Assert.Equal(expected, File.ReadAllBytes(device.FlashPath));
                     Assert.Contains("upgrade ok", Log(form));
