@@ -13,19 +13,6 @@ namespace BmsTests
         static void SetText(Form form, string control, string text) => Ui.Run(() => Ui.Get<Control>(form, control).Text = text);
         static string Str(Form form, string name) => Ui.Get<string>(form, name);
 
-        /// <summary>Presses the button; returns the text of a message box it shows (closed), else null.</summary>
-        static string PressClosingMessages(Form form, string button)
-        {
-            var press = new Thread(() => Ui.Press(form, button));
-            press.Start();
-            while (!press.Join(100))
-            {
-                string text = Ui.CloseMessage();
-                if (text != null) { press.Join(); return text; }
-            }
-            return null;
-        }
-
         [Fact]
         public void UpgradeTestPageCommandsReachTheStandIn()
         {
@@ -69,7 +56,7 @@ namespace BmsTests
                     Ui.Press(form, "BMSCMD_beepOn");
                     Ui.Press(form, "MBSCMD_clsRunTime");
                     int events = device.Dump().Count(l => l.StartsWith("event 1 "));
-                    Assert.Null(PressClosingMessages(form, "evRecord_button2"));
+                    Assert.Equal("", Ui.PressClosingMessages(form, "evRecord_button2"));
                     string text = Text(form, "evRecord_textBox1");
                     string[] lines = text.Split(new[] { "\r\n" }, StringSplitOptions.None);
                     Assert.Equal("[0001 01:01:01]设置手动控制充电开关断开", lines[2]);

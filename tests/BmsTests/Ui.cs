@@ -70,6 +70,20 @@ namespace BmsTests
             return null;
         });
 
+        /// <summary>Presses the button, closing every message box it shows; returns their texts.</summary>
+        public static string PressClosingMessages(Form form, string button)
+        {
+            IAsyncResult pending = form.BeginInvoke((Action)(() => Ui.Press(form, button)));
+            string messages = "";
+            for (DateTime end = DateTime.Now.AddSeconds(90); !pending.IsCompleted; Thread.Sleep(100))
+            {
+                if (DateTime.Now > end) throw new TimeoutException(button + " did not return");
+                messages += CloseMessage();
+            }
+            form.EndInvoke(pending);
+            return messages;
+        }
+
         /// <summary>Starts the action on the UI thread, closes the first message box it shows
         /// and returns that box's text.</summary>
         public static string RunExpectingMessage(Action a, int timeoutMs = 20000)

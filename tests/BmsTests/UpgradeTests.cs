@@ -46,20 +46,6 @@ namespace BmsTests
             form.EndInvoke(pending);
         }
 
-        /// <summary>Presses the button, closing every message box it shows; returns their texts.</summary>
-        static string PressClosingMessages(Form form, string button)
-        {
-            IAsyncResult pending = form.BeginInvoke((Action)(() => Ui.Press(form, button)));
-            string messages = "";
-            for (DateTime end = DateTime.Now.AddSeconds(90); !pending.IsCompleted; Thread.Sleep(100))
-            {
-                if (DateTime.Now > end) throw new TimeoutException(button + " did not return");
-                messages += Ui.CloseMessage();
-            }
-            form.EndInvoke(pending);
-            return messages;
-        }
-
         static string Log(Form form) => Ui.Run(() => Ui.Get<TextBox>(form, "upgtestPageLog_textBox1").Text);
 
         static void AssertPollingResumes(Form form)
@@ -84,7 +70,7 @@ namespace BmsTests
                     PickFile(form, older);
                     Assert.Equal(older, Ui.Run(() => Ui.Get<TextBox>(form, "tb_file").Text));
 
-                    Assert.Equal("", PressClosingMessages(form, "btn_start"));
+                    Assert.Equal("", Ui.PressClosingMessages(form, "btn_start"));
                     // As label65 says, start programs the newest HEX file in the chosen file's folder.
                     Assert.Equal(hex, Ui.Run(() => Ui.Get<TextBox>(form, "tb_file").Text));
                     byte[] expected = image.Concat(Enumerable.Repeat((byte)0xFF, 768 - image.Length)).ToArray();
@@ -105,12 +91,12 @@ namespace BmsTests
                 {
                     Ui.Run(() => Ui.Get<ComboBox>(form, "rs485type_comboBox").Text = "VELVERO-19200");   // a profile the probing does not try
                     Device.Connect(form);
-                    Assert.Equal("请先打开文件", PressClosingMessages(form, "btn_start"));
+                    Assert.Equal("请先打开文件", Ui.PressClosingMessages(form, "btn_start"));
                     Assert.False(File.Exists(device.FlashPath));
 
                     PickFile(form, HexFile(new byte[300]));
                     device.Silence(true);
-                    Assert.Equal("进入boot失败", PressClosingMessages(form, "btn_start"));
+                    Assert.Equal("进入boot失败", Ui.PressClosingMessages(form, "btn_start"));
                     Assert.False(File.Exists(device.FlashPath));
                     Assert.Contains("enter bootloader failed", Log(form));
                     SerialPort comm = Ui.Run(() => Ui.Get<SerialPort>(form, "Comm"));
@@ -141,7 +127,7 @@ namespace BmsTests
                         Ui.Get<ComboBox>(form, "prBatch_comboBox").Text = "1";   // the product type's default (its change handler sets it)
                         Ui.Get<ComboBox>(form, "testerID_comboBox3").Text = "9";
                     });
-                    Assert.Equal("", PressClosingMessages(form, "button15"));
+                    Assert.Equal("", Ui.PressClosingMessages(form, "button15"));
                     // Read at once: the resumed poll would show the batch/tester of register 3 again.
                     Assert.Equal("1", Ui.Run(() => Ui.Get<Label>(form, "prBatch_label3").Text));
                     Assert.Equal("9", Ui.Run(() => Ui.Get<Label>(form, "testerID_label3").Text));
