@@ -9,8 +9,6 @@ namespace BmsTests
 {
     public class CommandTests
     {
-        static string Text(Form form, string control) => Ui.Run(() => Ui.Get<Control>(form, control).Text);
-        static void SetText(Form form, string control, string text) => Ui.Run(() => Ui.Get<Control>(form, control).Text = text);
         static string Str(Form form, string name) => Ui.Get<string>(form, name);
 
         [Fact]
@@ -23,19 +21,19 @@ namespace BmsTests
                     Device.Connect(form);
                     Ui.Press(form, "BMSCMD_chrgOn");
                     Assert.Equal(new[] { "0100" }, device.Writes(0x3F5));
-                    Assert.EndsWith(Str(form, "strSetSuc") + "\r\n\r\n", Text(form, "userPageLog_textBox2"));
+                    Assert.EndsWith(Str(form, "strSetSuc") + "\r\n\r\n", Ui.Text(form, "userPageLog_textBox2"));
 
                     Ui.Press(form, "button6");
                     string rtc = device.Writes(0x45).Single();
                     long sent = BitConverter.ToUInt32(Enumerable.Range(0, 4).Select(i => Convert.ToByte(rtc.Substring(2 * i, 2), 16)).ToArray(), 0);
                     Assert.InRange(DateTimeOffset.UtcNow.ToUnixTimeSeconds() - sent, 0, 5);
 
-                    SetText(form, "realCurt_textBox1", "-12.6");
+                    Ui.SetText(form, "realCurt_textBox1", "-12.6");
                     Ui.Press(form, "realCurtCali_button5");
                     Assert.Equal(new[] { "F003" }, device.Writes(0x82));
 
-                    SetText(form, "curtCaliStep1_comboBox", "5A");
-                    Assert.Equal(Text(form, "label220") + Str(form, "strSetSuc"), Ui.RunExpectingMessage(() => Ui.Press(form, "MBSCMD_curtCaliStep1")));
+                    Ui.SetText(form, "curtCaliStep1_comboBox", "5A");
+                    Assert.Equal(Ui.Text(form, "label220") + Str(form, "strSetSuc"), Ui.RunExpectingMessage(() => Ui.Press(form, "MBSCMD_curtCaliStep1")));
                     Assert.Equal(new[] { "F401" }, device.Writes(0x401));
                 });
             }
@@ -57,7 +55,7 @@ namespace BmsTests
                     Ui.Press(form, "MBSCMD_clsRunTime");
                     int events = device.Dump().Count(l => l.StartsWith("event 1 "));
                     Assert.Equal("", Ui.PressClosingMessages(form, "evRecord_button2"));
-                    string text = Text(form, "evRecord_textBox1");
+                    string text = Ui.Text(form, "evRecord_textBox1");
                     string[] lines = text.Split(new[] { "\r\n" }, StringSplitOptions.None);
                     Assert.Equal("[0001 01:01:01]设置手动控制充电开关断开", lines[2]);
                     Assert.Matches(@"^\[\d{4}\.\d\d\.\d\d \d\d:\d\d:\d\d\]设置手动控制蜂鸣器响$", lines[events - 2]);
@@ -67,7 +65,7 @@ namespace BmsTests
                     string saved = Directory.GetFiles("YY_BCU12_PC_LOGS/record", "*_EVRECORD_.txt").OrderBy(File.GetLastWriteTime).Last();
                     Assert.Equal(text, File.ReadAllText(saved));
                     Ui.Press(form, "evClear_button1");
-                    Assert.Equal("", Text(form, "evRecord_textBox1"));
+                    Assert.Equal("", Ui.Text(form, "evRecord_textBox1"));
                 });
             }
         }
@@ -82,14 +80,14 @@ namespace BmsTests
                     Device.Connect(form);
                     Ui.Press(form, "do1On_button7");
                     Assert.Equal(new[] { "0100" }, device.Writes(0x41F));
-                    Assert.Contains("设置测试DO1吸合\r\n", Text(form, "userPageLog_textBox2"));
+                    Assert.Contains("设置测试DO1吸合\r\n", Ui.Text(form, "userPageLog_textBox2"));
 
-                    SetText(form, "prCellNum_textBox1", "25");
+                    Ui.SetText(form, "prCellNum_textBox1", "25");
                     Assert.Equal(Str(form, "strInputInvild"), Ui.RunExpectingMessage(() => Ui.Press(form, "testSetMaxCells_btn")));
-                    SetText(form, "prCellNum_textBox1", "16");
+                    Ui.SetText(form, "prCellNum_textBox1", "16");
                     Ui.Press(form, "testSetMaxCells_btn");
                     Assert.Equal(new[] { "0110" }, device.Writes(0x4B));
-                    Assert.EndsWith("设置成功\r\n\r\n", Text(form, "prTestPageLog_textBox3"));
+                    Assert.EndsWith("设置成功\r\n\r\n", Ui.Text(form, "prTestPageLog_textBox3"));
                 });
             }
         }
@@ -103,7 +101,7 @@ namespace BmsTests
                 {
                     Device.Connect(form);
                     Ui.Press(form, "exportPa_button4");
-                    string file = Text(form, "pafile_textBox1");
+                    string file = Ui.Text(form, "pafile_textBox1");
                     byte[] image = File.ReadAllBytes(file);
                     Assert.Equal(ParamImage(device), image);
 
@@ -132,8 +130,8 @@ namespace BmsTests
                     Device.Connect(form);
                     Ui.Run(() => Ui.Get<ComboBox>(form, "comboBox1").SelectedIndex = 0);
                     Ui.Press(form, "MniuWSnbutton7");
-                    Assert.Equal(new[] { Text(form, "MniuSnlabel322") }, device.Writes(0x02));
-                    Assert.StartsWith("594D0101", Text(form, "MniuSnlabel322"));
+                    Assert.Equal(new[] { Ui.Text(form, "MniuSnlabel322") }, device.Writes(0x02));
+                    Assert.StartsWith("594D0101", Ui.Text(form, "MniuSnlabel322"));
 
                     Ui.Press(form, "MniuWTestbutton7");
                     Ui.Get<Thread>(form, "MniuWtestThread").IsBackground = true;
@@ -143,7 +141,7 @@ namespace BmsTests
                     Thread.Sleep(2500);
                     Assert.Equal(writes, device.Writes(0xB2).Count);
                     Assert.Equal(new[] { "C012", "C112" }, device.Writes(0xB2).Take(2));
-                    Assert.Equal(writes.ToString(), Text(form, "MniuSuclabel311"));
+                    Assert.Equal(writes.ToString(), Ui.Text(form, "MniuSuclabel311"));
                 });
             }
         }
@@ -159,7 +157,7 @@ namespace BmsTests
                     Device.Connect(form);
                     device.Silence(true);
                     Ui.Press(form, "cfgLockEn_button1");
-                    Assert.EndsWith(Str(form, "strSetTimeout") + "\r\n\r\n", Text(form, "upgtestPageLog_textBox1"));
+                    Assert.EndsWith(Str(form, "strSetTimeout") + "\r\n\r\n", Ui.Text(form, "upgtestPageLog_textBox1"));
                     Assert.Empty(device.Writes(0x41B));
                 });
             }

@@ -11,7 +11,7 @@ namespace BmsTests
         {
             Ui.WithForm1(form =>
             {
-                Func<string> label = () => Ui.Run(() => Ui.Get<Control>(form, "label34").Text);
+                Func<string> label = () => Ui.Text(form, "label34");
                 Func<object> type = () => Ui.Run(() => Ui.Get<ComboBox>(form, "batType_comboBox").Items[1]);
                 Assert.Equal("放电状态", label());
                 Ui.Run(() => Ui.Get<CheckBox>(form, "checkBox1").Checked = true);

@@ -24,13 +24,13 @@ namespace BmsTests
                 DataGridView vol = Ui.Run(() => Ui.Get<DataGridView>(form, "Dgv_Vol"));
                 Assert.True(Ui.WaitFor(() => "3.301" == (string)vol.Rows[0].Cells[0].Value));
                 Assert.Equal("3.303", Ui.Run(() => (string)vol.Rows[3].Cells[0].Value));
-                Assert.Equal("78%", Ui.Run(() => Ui.Get<Control>(form, "Soc_label").Text));
+                Assert.Equal("78%", Ui.Text(form, "Soc_label"));
                 Assert.True(LampColour(form, "ovFlg_label").R > LampColour(form, "ovFlg_label").G);
                 Assert.True(LampColour(form, "uvFlg_label").G > LampColour(form, "uvFlg_label").R);
 
                 Device.Disconnect(form);
                 Assert.True(Ui.WaitFor(() => "" == (string)vol.Rows[0].Cells[0].Value));
-                Assert.Equal("", Ui.Run(() => Ui.Get<Control>(form, "Soc_label").Text));
+                Assert.Equal("", Ui.Text(form, "Soc_label"));
                 Assert.Null(Ui.Run(() => Ui.Get<PictureBox>(form, "ovFlg_label").Image));
 
                 string log = Directory.GetFiles("YY_BCU12_PC_LOGS", "*.csv").OrderBy(File.GetLastWriteTime).Last();

@@ -61,7 +61,7 @@ namespace BmsTests
                     });
                     Device.Connect(form);
                     Assert.True(Ui.WaitFor(() => Ui.Get<int>(form, "SendCount") >= 14));
-                    Assert.Equal("48.00V", Ui.Run(() => Ui.Get<Control>(form, "sysVol_Label").Text));
+                    Assert.Equal("48.00V", Ui.Text(form, "sysVol_Label"));
                     Device.Disconnect(form);
                 });
             }

@@ -21,9 +21,7 @@ namespace BmsTests
             Assert.True(Ui.WaitFor(() => Ui.Get<Control>(form, filledField).Text != ""));
         }
 
-        static void Type(Form form, string field, string text) => Ui.Run(() => Ui.Get<Control>(form, field).Text = text);
 
-        static string Text(Form form, string field) => Ui.Run(() => Ui.Get<Control>(form, field).Text);
 
         static string[] AllWrites(Device device) => device.Dump().Where(l => l.StartsWith("write ")).ToArray();
 
@@ -36,15 +34,15 @@ namespace BmsTests
                 {
                     Device.Connect(form);
                     ShowPage(form, "tabParaSetPage", "ovWarn_textBox");
-                    Assert.Equal("3650", Text(form, "ovWarn_textBox"));
-                    Type(form, "ovWarn_textBox", "3600");
+                    Assert.Equal("3650", Ui.Text(form, "ovWarn_textBox"));
+                    Ui.SetText(form, "ovWarn_textBox", "3600");
                     Ui.Press(form, "paraOvSet_button5");
-                    Type(form, "otChrgWarn_textBox", "50");
+                    Ui.SetText(form, "otChrgWarn_textBox", "50");
                     Ui.Press(form, "paraOtChrgSet_button7");
 
                     Assert.Equal(new[] { "100E" }, device.Writes(169));   // plain 16-bit, low byte first
                     Assert.Equal(new[] { "015A" }, device.Writes(200));   // [selector 1 = high byte, 50 + 40]
-                    Assert.Contains(Ui.Get<string>(form, "strSetSuc"), Text(form, "paraSetLog_textBox1"));
+                    Assert.Contains(Ui.Get<string>(form, "strSetSuc"), Ui.Text(form, "paraSetLog_textBox1"));
                     Assert.True(Ui.WaitFor(() => Ui.Get<Control>(form, "ovWarn_label2").Text == "3600mV"
                         && Ui.Get<Control>(form, "otChrgWarn_label2").Text == "50℃"));
                 });
@@ -60,8 +58,8 @@ namespace BmsTests
                 {
                     Device.Connect(form);
                     ShowPage(form, "tabParaSetPage", "ovWarn_textBox");
-                    Type(form, "ovWarn_textBox", "3600");
-                    Type(form, "utChrgWarn_textBox", "2");
+                    Ui.SetText(form, "ovWarn_textBox", "3600");
+                    Ui.SetText(form, "utChrgWarn_textBox", "2");
                     Ui.Run(() => Ui.Call(form, "RefreshLabelColour"));
                     Ui.Press(form, "button21");
 
@@ -78,8 +76,8 @@ namespace BmsTests
                 {
                     Device.Connect(form);
                     ShowPage(form, "tabHkDefset", "ovrWarn_textBox");
-                    Assert.Equal("3450", Text(form, "ovrWarn_textBox"));
-                    Type(form, "ovrWarn_textBox", "3400");
+                    Assert.Equal("3450", Ui.Text(form, "ovrWarn_textBox"));
+                    Ui.SetText(form, "ovrWarn_textBox", "3400");
                     Ui.Press(form, "userSetOvr_button5");
                     Ui.Run(() =>
                     {
@@ -91,7 +89,7 @@ namespace BmsTests
 
                     Assert.Equal(new[] { "480D" }, device.Writes(170));
                     Assert.Equal(new[] { "1150" }, device.Writes(0xA4));   // flags low byte, SOC % high byte
-                    Assert.Contains("设置成功", Text(form, "userPageLog_textBox2"));
+                    Assert.Contains("设置成功", Ui.Text(form, "userPageLog_textBox2"));
                     Assert.True(Ui.WaitFor(() => Ui.Get<Control>(form, "ovrWarn_label2").Text == "3400mV"
                         && Ui.Get<Control>(form, "do1AlgSoc_label233").Text == "80%" && Ui.Get<Control>(form, "do1AlgMode_label203").Text == "<"));
                 });
@@ -107,16 +105,16 @@ namespace BmsTests
                 {
                     Device.Connect(form);
                     ShowPage(form, "tabDebugPage", "ovDelay_textBox");
-                    Type(form, "ovDelay_textBox", "9");
-                    Type(form, "uvKillVol_textBox4", "2400");
+                    Ui.SetText(form, "ovDelay_textBox", "9");
+                    Ui.SetText(form, "uvKillVol_textBox4", "2400");
                     Ui.Run(() => Ui.Call(form, "RefreshLabelColour"));
                     Ui.Press(form, "deepDebug_button6");
                     Assert.Equal(new[] { "write 1 0x00AF 6009", "write 1 0x00AB 0109" }, AllWrites(device));
 
-                    Type(form, "ovrDelay_textBox", "7");
+                    Ui.SetText(form, "ovrDelay_textBox", "7");
                     Ui.Press(form, "dbgOvrT_button39");
                     Assert.Equal("0007", device.Writes(171).Last());
-                    Assert.Contains(Ui.Get<string>(form, "strSetSuc"), Text(form, "dbglog_textBox1"));
+                    Assert.Contains(Ui.Get<string>(form, "strSetSuc"), Ui.Text(form, "dbglog_textBox1"));
                     Assert.True(Ui.WaitFor(() => Ui.Get<Control>(form, "ovDelay_label4").Text == "9S"
                         && Ui.Get<Control>(form, "ovrDelay_label4").Text == "7S" && Ui.Get<Control>(form, "uvKillVol_label4").Text == "2400mV"));
                 });
@@ -132,10 +130,10 @@ namespace BmsTests
                 {
                     Device.Connect(form);
                     ShowPage(form, "tabRsvPage", "emptyWarn_textBox");
-                    Assert.Equal("2800", Text(form, "emptyWarn_textBox"));
-                    Assert.Equal("2", Text(form, "emptyCurt_textBox"));
-                    Assert.Equal("10", Text(form, "emptyDelay_textBox"));
-                    Assert.Equal("3.0", Text(form, "fullCurt_textBox4"));
+                    Assert.Equal("2800", Ui.Text(form, "emptyWarn_textBox"));
+                    Assert.Equal("2", Ui.Text(form, "emptyCurt_textBox"));
+                    Assert.Equal("10", Ui.Text(form, "emptyDelay_textBox"));
+                    Assert.Equal("3.0", Ui.Text(form, "fullCurt_textBox4"));
                 });
             }
         }
@@ -150,11 +148,11 @@ namespace BmsTests
                     Device.Connect(form);
                     ShowPage(form, "tabParaSetPage", "ovWarn_textBox");
                     string invalid = Ui.Get<string>(form, "strInputInvild");
-                    Type(form, "devName_textBox", "ab");
+                    Ui.SetText(form, "devName_textBox", "ab");
                     Assert.Equal(invalid, Ui.RunExpectingMessage(() => Ui.Press(form, "paraDevName_button23")));
-                    Type(form, "sumOvWarn_textBox", "0");
+                    Ui.SetText(form, "sumOvWarn_textBox", "0");
                     Assert.Equal(invalid, Ui.RunExpectingMessage(() => Ui.Press(form, "paraSumOvSet_button5")));
-                    Type(form, "dealCurtUpper_textBox", "3");
+                    Ui.SetText(form, "dealCurtUpper_textBox", "3");
                     Assert.Equal(invalid, Ui.RunExpectingMessage(() => Ui.Press(form, "dbgidle2DsgCurt_button6")));
                     Assert.Empty(AllWrites(device));
                 });

@@ -154,6 +154,12 @@ namespace BmsTests
             throw new MissingMethodException(name);
         }
 
+        /// <summary>A control's text, read on the UI thread.</summary>
+        public static string Text(object form, string control) => Run(() => Get<Control>(form, control).Text);
+
+        /// <summary>Types text into a control on the UI thread.</summary>
+        public static void SetText(object form, string control, string text) => Run(() => Get<Control>(form, control).Text = text);
+
         /// <summary>Raises a control's Click event as a press does, through the designer's wiring,
         /// also for controls on pages that the edition removes.</summary>
         public static void Press(object form, string control)
