@@ -31,10 +31,16 @@ namespace BmsTests
                 ? Directory.GetFiles(pdfs, "*.pdf").Where(f => File.GetLastWriteTime(f) > start).ToArray() : new string[0];
             for (int i = 0; i < 300 && printed().Length < 2; i++) System.Threading.Thread.Sleep(100);
             Assert.Equal(2, printed().Length);
+            // CUPS-PDF creates each file before it has written it; its text is read once it is there.
+            Func<string, string> text = pdf =>
+            {
+                var gs = Process.Start(new ProcessStartInfo("pdftotext", $"\"{pdf}\" -") { UseShellExecute = false, RedirectStandardOutput = true, RedirectStandardError = true });
+                return gs.StandardOutput.ReadToEnd();
+            };
             foreach (string pdf in printed())
             {
-                var gs = Process.Start(new ProcessStartInfo("pdftotext", $"\"{pdf}\" -") { UseShellExecute = false, RedirectStandardOutput = true });
-                Assert.Contains("Bluetooth: BMS01", gs.StandardOutput.ReadToEnd());
+                for (int i = 0; i < 50 && text(pdf).Trim() == ""; i++) System.Threading.Thread.Sleep(100);
+                Assert.Contains("Bluetooth: BMS01", text(pdf));
             }
         }
     }
