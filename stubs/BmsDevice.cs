@@ -1,6 +1,6 @@
 // BmsDevice.cs - a STAND-IN for the BMS board, for tests. It is not the board's firmware and holds no
 // canned answers: every reply is built from its own register memory, event log, parameter image,
-// hardware table and flash image. Built from what the PC tool sends (see /work/shared/DEVICE-PROTOCOL.md).
+// hardware table and flash image. Built from what the PC tool sends.
 //
 // Build: mcs -out:stubs/BmsDevice.exe stubs/BmsDevice.cs          (stubs/start-device.sh does it)
 // Run:   mono stubs/BmsDevice.exe --dev /tmp/bms-dev [--regs stubs/sample-registers.txt] [--addr 1[,2..]]
