@@ -571,12 +571,19 @@ namespace YY_NET_BMS
             //值计算
             string str = curtCaliStep1_comboBox.Text;
             // The combo text is expected to end in a single unit character, which is stripped
-            // before parsing. An empty string was rejected above, but a one-character text leaves
-            // an empty string here and Parse throws.
+            // before parsing. An empty string was rejected above, and a one-character text leaves
+            // an empty string here, which is reported as invalid input.
             str = str.Substring(0, str.Length - 1);
-            // Convert.ToUInt16 throws on a negative parsed value, so only zero or positive entries
+            Int16 step1;
+            if (!Int16.TryParse(str, out step1) || step1 < 0)
+            {
+                System.Windows.Forms.MessageBox.Show(strInputInvild);
+                MBSCMD_curtCaliStep1.Enabled = true;
+                return;
+            }
+            // Negative parsed values are rejected above, so only zero or positive entries
             // reach the multiply.
-            AF = Convert.ToUInt16((Int16.Parse(str)));
+            AF = Convert.ToUInt16((step1));
             // The entry is scaled by 100 before sending, so "5A" becomes 500 (0x01F4, sent F4 01).
             // Values above 655 wrap silently in the cast.
             AF = (UInt16)(AF * 100);
@@ -640,7 +647,14 @@ namespace YY_NET_BMS
             // Step two parses its combo text the same way as step one: the last character is
             // dropped and the value is scaled by 100.
             str = str.Substring(0, str.Length - 1);
-            AF = Convert.ToUInt16((Int16.Parse(str)));
+            Int16 step2;
+            if (!Int16.TryParse(str, out step2) || step2 < 0)
+            {
+                System.Windows.Forms.MessageBox.Show(strInputInvild);
+                MBSCMD_curtCaliStep2.Enabled = true;
+                return;
+            }
+            AF = Convert.ToUInt16((step2));
             AF = (UInt16)(AF * 100);
 
             txBuff[1] = Convert.ToByte(AF >> 8 & 0xff);
@@ -686,11 +700,16 @@ namespace YY_NET_BMS
             Int16 AF = 0; //定义值
             byte[] txBuff = new byte[2];
 
-            // The gain is signed and must fit Int16. A non-number makes Parse throw, and an
-            // out-of-range value makes ToInt16 throw, both before the button is disabled or the
-            // poller is suspended.
-            value = int.Parse(curtCaliGain1_textBox.Text);
-            AF = Convert.ToInt16((value));
+            // The gain is signed and must fit Int16. A non-number or an out-of-range value is
+            // reported as invalid input and the button is enabled again, before the poller is
+            // suspended.
+            if (!Int16.TryParse(curtCaliGain1_textBox.Text, out AF))
+            {
+                System.Windows.Forms.MessageBox.Show(strInputInvild);
+                curtCaliGain1_button.Enabled = true;
+                return;
+            }
+            value = AF;
 
             // In this signed case, the shift of a negative Int16 sign-extends, but the 0xff mask
             // keeps each byte in range; -2 is sent as FE FF.
@@ -741,8 +760,13 @@ namespace YY_NET_BMS
 
             // The offset uses the same parse and range rules as the gain, so a negative offset is
             // allowed.
-            value = int.Parse(curtCaliOffset1_textBox.Text);
-            AF = Convert.ToInt16((value));
+            if (!Int16.TryParse(curtCaliOffset1_textBox.Text, out AF))
+            {
+                System.Windows.Forms.MessageBox.Show(strInputInvild);
+                curtCaliOff1_button.Enabled = true;
+                return;
+            }
+            value = AF;
 
             txBuff[1] = Convert.ToByte(AF >> 8 & 0xff);
             txBuff[0] = Convert.ToByte(AF & 0xff);
