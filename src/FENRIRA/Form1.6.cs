@@ -685,7 +685,7 @@ namespace YY_NET_BMS
                         strMean += "S";
                     }
                     else { 
-                        strMean = "设置MOS过温保护延迟时间，";
+                        strMean = "设置MOS过温恢复延迟时间，";
 
                         strMean += vh.ToString();
                         strMean += "S";
@@ -1543,7 +1543,7 @@ namespace YY_NET_BMS
                     strMean += "V";
                     break;
                 case 0x089F:
-                    strMean = "总体过压告警，";
+                    strMean = "总体过压告警恢复，";
                     var val4 = evVal/100.0;
                     strMean += val4.ToString("0.00");
                     strMean += "V";
