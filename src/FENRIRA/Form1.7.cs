@@ -167,9 +167,14 @@ namespace YY_NET_BMS
             short uVal = 0;
             byte[] wBuf = new Byte[2];
 
-            // int.Parse throws on text that is not a number. Convert.ToInt16 throws for values
-            // outside -32768..32767.
-            Val = int.Parse(curtGain_textBox1.Text);
+            // Text that is not a number, or a value outside -32768..32767, is rejected before
+            // anything is sent.
+            if (!int.TryParse(curtGain_textBox1.Text, out Val) || Val < short.MinValue || Val > short.MaxValue)
+            {
+                MessageBox.Show(strInputInvild);
+                curtGain_button1.Enabled = true;
+                return;
+            }
             uVal = Convert.ToInt16(Val);
             // The value is sent little-endian as two's complement. For example, -2 goes out as FE
             // FF.
@@ -208,7 +213,12 @@ namespace YY_NET_BMS
             byte[] wBuf = new Byte[2];
 
             // The same parse and Int16 range rules apply here as for the current gain.
-            uVal = Convert.ToInt16(int.Parse(caliAllVols_textBox1.Text));
+            if (!short.TryParse(caliAllVols_textBox1.Text, out uVal))
+            {
+                MessageBox.Show(strInputInvild);
+                caliAllVols_button1.Enabled = true;
+                return;
+            }
             wBuf[1] = Convert.ToByte((uVal >> 8) & 0xFF);
             wBuf[0] = Convert.ToByte((uVal >> 0) & 0xFF);
             if (RequestBMSResponseDataInfThread.IsAlive)
@@ -551,10 +561,9 @@ namespace YY_NET_BMS
             byte[] wBuf = new Byte[2];
             UInt16 uVal;
             int val;
-            // The time is in minutes and must fit in 16 bits. int.Parse throws on text that is not
-            // a number.
-            val = int.Parse(hk_SleepT_textBox3.Text);
-            if(val < 0 || val > 65535)
+            // The time is in minutes and must fit in 16 bits. Text that is not a number is
+            // rejected the same way.
+            if(!int.TryParse(hk_SleepT_textBox3.Text, out val) || val < 0 || val > 65535)
             {
                 MessageBox.Show("值必须在0-65535之间");
                 hk_sleepT_button3.Enabled = true;
