@@ -26,7 +26,7 @@ namespace YY_NET_BMS
             byte[] data = new byte[2];
             // The text is in amperes with two decimals, and the device takes hundredths of an
             // ampere in one byte.
-            double dValue = double.Parse(dealCurtUpper_textBox.Text);
+            double dValue; double.TryParse(dealCurtUpper_textBox.Text, out dValue);
             // Example: 1.5 A becomes 150. After scaling, the accepted range is 0.01 A to 2.54 A.
             dValue *= 100;
             // The check is written as negated comparisons, so a NaN result fails both tests and is
@@ -46,9 +46,9 @@ namespace YY_NET_BMS
                 RequestBMSResponseDataInfThread.Suspend();
                 Application.DoEvents();
             }
-            // The cast truncates and does not round. Example: 1.239 A scales to 123.9 and is sent
-            // as 123, which is logged as 1.23 A.
-            byte setValue = (byte)dValue;
+            // The value is rounded to the nearest unit. Example: 1.239 A scales to 123.9 and is
+            // sent as 124, which is logged as 1.24 A.
+            byte setValue = (byte)Math.Round(dValue);
             // The first byte selects which setting is written, and the second byte carries the
             // value.
             data[0] = 0x01;
@@ -79,7 +79,7 @@ namespace YY_NET_BMS
             }
             byte[] data = new byte[2];
             // Whole seconds. The check allows 1 to 254, so the value always fits in the byte sent.
-            int dValue = int.Parse(idle2DsgDelay_textBox.Text);
+            int dValue; int.TryParse(idle2DsgDelay_textBox.Text, out dValue);
             if ((dValue >= 255) || (dValue <= 0))
             {
                 MessageBox.Show(strInputInvild);
@@ -117,7 +117,7 @@ namespace YY_NET_BMS
                 return;
             }
             byte[] data = new byte[2];
-            int dValue = int.Parse(idle2ChrgDelay_textBox.Text);
+            int dValue; int.TryParse(idle2ChrgDelay_textBox.Text, out dValue);
             if ((dValue >= 255) || (dValue <= 0))
             {
                 MessageBox.Show(strInputInvild);
@@ -153,7 +153,7 @@ namespace YY_NET_BMS
                 return;
             }
             byte[] data = new byte[2];
-            int dValue = int.Parse(dsg2IdleDelay_textBox.Text);
+            int dValue; int.TryParse(dsg2IdleDelay_textBox.Text, out dValue);
             if ((dValue >= 255) || (dValue <= 0))
             {
                 MessageBox.Show(strInputInvild);
@@ -188,7 +188,7 @@ namespace YY_NET_BMS
                 return;
             }
             byte[] data = new byte[2];
-            int dValue = int.Parse(dsg2ChrgDelay_textBox.Text);
+            int dValue; int.TryParse(dsg2ChrgDelay_textBox.Text, out dValue);
             if ((dValue >= 255) || (dValue <= 0))
             {
                 MessageBox.Show(strInputInvild);
@@ -223,7 +223,7 @@ namespace YY_NET_BMS
                 return;
             }
             byte[] data = new byte[2];
-            int dValue = int.Parse(chrg2IdleDelay_textBox.Text);
+            int dValue; int.TryParse(chrg2IdleDelay_textBox.Text, out dValue);
             if ((dValue >= 255) || (dValue <= 0))
             {
                 MessageBox.Show(strInputInvild);
@@ -258,7 +258,7 @@ namespace YY_NET_BMS
                 return;
             }
             byte[] data = new byte[2];
-            int dValue = int.Parse(chrg2DsgDelay_textBox.Text);
+            int dValue; int.TryParse(chrg2DsgDelay_textBox.Text, out dValue);
             if ((dValue >= 255) || (dValue <= 0))
             {
                 MessageBox.Show(strInputInvild);
@@ -298,7 +298,7 @@ namespace YY_NET_BMS
                 return;
             }
             byte[] data = new byte[2];
-            int dValue = int.Parse(ocDsg1Delay_textBox4.Text);
+            int dValue; int.TryParse(ocDsg1Delay_textBox4.Text, out dValue);
             if ((dValue >= 255) || (dValue <= 0))
             {
                 MessageBox.Show(strInputInvild);
@@ -341,7 +341,7 @@ namespace YY_NET_BMS
             // it comes as a code from the combo box.
             if (true == isOcd2Overload)
             {
-                int dValue = int.Parse(ocDsg2Delay_textBox1.Text);
+                int dValue; int.TryParse(ocDsg2Delay_textBox1.Text, out dValue);
                 // In the text-box mode, the value must be 1 to 254 so that it fits in one byte.
                 if ((dValue >= 255) || (dValue <= 0))
                 {
@@ -422,7 +422,7 @@ namespace YY_NET_BMS
                 return;
             }
             byte[] data = new byte[2];
-            double dValue = double.Parse(ocDsg2Warn_textBox4.Text);
+            double dValue; double.TryParse(ocDsg2Warn_textBox4.Text, out dValue);
             // The range is 1 to 65534, with no scaling. NaN also fails the negated comparisons and
             // is rejected.
             if (!(dValue < 65535.0) || !(dValue > 0.0))
@@ -462,7 +462,7 @@ namespace YY_NET_BMS
                 return;
             }
             byte[] data = new byte[2];
-            int dValue = int.Parse(ocrDsgDelay_textBox4.Text);
+            int dValue; int.TryParse(ocrDsgDelay_textBox4.Text, out dValue);
             if ((dValue >= 255) || (dValue <= 0))
             {
                 MessageBox.Show(strInputInvild);
@@ -497,7 +497,7 @@ namespace YY_NET_BMS
                 return;
             }
             byte[] data = new byte[2];
-            int dValue = int.Parse(ocrDsgLimit_textBox4.Text);
+            int dValue; int.TryParse(ocrDsgLimit_textBox4.Text, out dValue);
             if ((dValue >= 255) || (dValue <= 0))
             {
                 MessageBox.Show(strInputInvild);
@@ -532,7 +532,7 @@ namespace YY_NET_BMS
                 return;
             }
             byte[] data = new byte[2];
-            int dValue = int.Parse(ocChrgDelay_textBox4.Text);
+            int dValue; int.TryParse(ocChrgDelay_textBox4.Text, out dValue);
             if ((dValue >= 255) || (dValue <= 0))
             {
                 MessageBox.Show(strInputInvild);
@@ -567,7 +567,7 @@ namespace YY_NET_BMS
                 return;
             }
             byte[] data = new byte[2];
-            int dValue = int.Parse(ocrChrgDelay_textBox4.Text);
+            int dValue; int.TryParse(ocrChrgDelay_textBox4.Text, out dValue);
             if ((dValue >= 255) || (dValue <= 0))
             {
                 MessageBox.Show(strInputInvild);
@@ -602,7 +602,7 @@ namespace YY_NET_BMS
                 return;
             }
             byte[] data = new byte[2];
-            int dValue = int.Parse(ocrChrgLimit_textBox4.Text);
+            int dValue; int.TryParse(ocrChrgLimit_textBox4.Text, out dValue);
             if ((dValue >= 255) || (dValue <= 0))
             {
                 MessageBox.Show(strInputInvild);
@@ -641,7 +641,7 @@ namespace YY_NET_BMS
             byte[] data = new byte[2];
             // Amperes are scaled to hundredths and sent as a 16-bit value. This allows 0.01 A to
             // 655.34 A.
-            double dValue = double.Parse(ocrDsgChrgCurt_textBox4.Text);
+            double dValue; double.TryParse(ocrDsgChrgCurt_textBox4.Text, out dValue);
             // Example: 12.5 A becomes 1250 = 0x04E2, which is sent as E2 04.
             dValue *= 100;
             if (!(dValue < 65535.0) || !(dValue > 0.0))
@@ -655,8 +655,8 @@ namespace YY_NET_BMS
                 RequestBMSResponseDataInfThread.Suspend();
                 Application.DoEvents();
             }
-            // The cast truncates, and the log shows the truncated value divided back by 100.
-            UInt16 setValue = (UInt16)dValue;
+            // The value is rounded, and the log shows the sent value divided back by 100.
+            UInt16 setValue = (UInt16)Math.Round(dValue);
             data[0] = (byte)((setValue) & 0xFF);
             data[1] = (byte)((setValue >> 8) & 0xFF);
             print_dbgPage_log(strSet + label357.Text + ": " + (setValue / 100.0).ToString("0.00") + "A");
@@ -678,7 +678,7 @@ namespace YY_NET_BMS
                 return;
             }
             byte[] data = new byte[2];
-            double dValue = double.Parse(ocrDsgCurt_textBox4.Text);
+            double dValue; double.TryParse(ocrDsgCurt_textBox4.Text, out dValue);
             dValue *= 100;
             // This setting fits in one byte after scaling, so only 0.01 A to 2.54 A passes. That
             // is narrower than the discharge current handler above.
@@ -693,12 +693,12 @@ namespace YY_NET_BMS
                 RequestBMSResponseDataInfThread.Suspend();
                 Application.DoEvents();
             }
-            byte setValue = (byte)dValue;
+            byte setValue = (byte)Math.Round(dValue);
             // Selector 0x00 on register 193. Selector 0x01 holds the charge recovery limit.
             data[0] = 0x00;
             data[1] = setValue;
-            // The log divides the sent byte back by 100. Example: 0.456 A is sent as 45 and logged
-            // as 0.45 A.
+            // The log divides the sent byte back by 100. Example: 0.456 A is sent as 46 and logged
+            // as 0.46 A.
             print_dbgPage_log(strSet + label277.Text + ": " + (setValue / 100.0).ToString("0.00") + "A");
             if (true == scommWriteDataAndCheckReturn(ID, 193, data, 1, 30))
                 print_dbgPage_log(strSetSuc);
@@ -722,7 +722,7 @@ namespace YY_NET_BMS
             byte[] data = new byte[2];
             // This is an integer in millivolts, accepted from 1 to 65534 and sent as a 16-bit
             // value.
-            int dValue = int.Parse(vilidMaxVol_textBox.Text);
+            int dValue; int.TryParse(vilidMaxVol_textBox.Text, out dValue);
             if ((dValue >= 65535) || (dValue <= 0))
             {
                 MessageBox.Show(strInputInvild);
@@ -759,7 +759,7 @@ namespace YY_NET_BMS
             byte[] data = new byte[2];
             // The same format as the maximum-voltage handler, but written to register 215 instead
             // of 214.
-            int dValue = int.Parse(vilidMinVol_textBox.Text);
+            int dValue; int.TryParse(vilidMinVol_textBox.Text, out dValue);
             if ((dValue >= 65535) || (dValue <= 0))
             {
                 MessageBox.Show(strInputInvild);
@@ -794,7 +794,7 @@ namespace YY_NET_BMS
                 return;
             }
             byte[] data = new byte[2];
-            int dValue = int.Parse(ovDelay_textBox.Text);
+            int dValue; int.TryParse(ovDelay_textBox.Text, out dValue);
             if ((dValue >= 255) || (dValue <= 0))
             {
                 MessageBox.Show(strInputInvild);
@@ -830,7 +830,7 @@ namespace YY_NET_BMS
                 return;
             }
             byte[] data = new byte[2];
-            int dValue = int.Parse(ovrDelay_textBox.Text);
+            int dValue; int.TryParse(ovrDelay_textBox.Text, out dValue);
             if ((dValue >= 255) || (dValue <= 0))
             {
                 MessageBox.Show(strInputInvild);
@@ -865,7 +865,7 @@ namespace YY_NET_BMS
                 return;
             }
             byte[] data = new byte[2];
-            int dValue = int.Parse(uvDelay_textBox.Text);
+            int dValue; int.TryParse(uvDelay_textBox.Text, out dValue);
             if ((dValue >= 255) || (dValue <= 0))
             {
                 MessageBox.Show(strInputInvild);
@@ -901,7 +901,7 @@ namespace YY_NET_BMS
                 return;
             }
             byte[] data = new byte[2];
-            int dValue = int.Parse(uvrDelay_textBox.Text);
+            int dValue; int.TryParse(uvrDelay_textBox.Text, out dValue);
             if ((dValue >= 255) || (dValue <= 0))
             {
                 MessageBox.Show(strInputInvild);
@@ -936,7 +936,7 @@ namespace YY_NET_BMS
                 return;
             }
             byte[] data = new byte[2];
-            int dValue = int.Parse(sumOvDelay_textBox.Text);
+            int dValue; int.TryParse(sumOvDelay_textBox.Text, out dValue);
             if ((dValue >= 255) || (dValue <= 0))
             {
                 MessageBox.Show(strInputInvild);
