@@ -679,8 +679,8 @@ namespace YY_NET_BMS
 				// Bit 1 of cuEnParam.
 				switch ((cuEnParam >> 0x01) & 0x01)
 				{
-					case 0x00: return "Passive";
-					case 0x01: return "Initiative";
+					case 0x00: return "Initiative";
+					case 0x01: return "Passive";
 					default: return "--";
 				}
 			}
@@ -2071,7 +2071,7 @@ namespace YY_NET_BMS
 		{
 			bool noCrcEn = (lowBqType & 0x80) != 0 ? true : false;
 			bool ls920Spec = ((lowBqType & 0x20) != 0 ? 1 : 0) != 0;
-			switch ((lowBqType & 0x3f))
+			switch ((lowBqType & 0x1f))
 			{
 				case 0x00: return ("无");
 				case 0x01: return (ls920Spec ? "LS920" : "BQ920");
@@ -2082,7 +2082,7 @@ namespace YY_NET_BMS
 		}
 
 		/// <summary>
-		/// Bit 6 of lowBqType, which lies outside the 6-bit type field.
+		/// Bit 6 of lowBqType, which lies outside the 5-bit type field.
 		/// </summary>
 		public bool getNoScdFlg()
 		{
