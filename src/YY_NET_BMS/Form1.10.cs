@@ -109,10 +109,14 @@ namespace YY_NET_BMS
             }
 
             byte[] data = new byte[2];
-            // UInt16.Parse throws on empty, non-numeric or out-of-range text (above 65535). This
-            // happens after the poll thread is suspended and the button disabled, and the handler
-            // has no catch.
-            UInt16 temp = UInt16.Parse(ovWarn_textBox.Text);
+            // UInt16.TryParse rejects empty, non-numeric or out-of-range text (above 65535). The
+            // poll thread is then resumed and the button re-enabled before returning.
+            UInt16 temp;
+            if (!UInt16.TryParse(ovWarn_textBox.Text, out temp))
+            {
+                abortParaSet(paraOvSet_button5);
+                return;
+            }
             // The value goes out low byte first: for 3650 mV (0x0E42), data[0] = 0x42 and data[1]
             // = 0x0E.
             data[1] = Convert.ToByte((temp >> 8) & 0xff);
@@ -157,7 +161,12 @@ namespace YY_NET_BMS
             }
             
             byte[] data = new byte[2];
-            UInt16 temp = UInt16.Parse(uvWarn_textBox.Text);
+            UInt16 temp;
+            if (!UInt16.TryParse(uvWarn_textBox.Text, out temp))
+            {
+                abortParaSet(paraUvSet_button6);
+                return;
+            }
             data[1] = Convert.ToByte((temp>>8)&0xff);
             data[0] = Convert.ToByte((temp>>0)&0xff);
            
@@ -200,9 +209,13 @@ namespace YY_NET_BMS
             }
 
             byte[] data = new byte[2];
-            // Convert.ToByte throws if the offset temperature falls outside 0 to 255. That bounds
+            // Offset temperatures outside 0 to 255 are rejected. That bounds
             // the Celsius values that can be entered, depending on _TMP_OFFSET.
-            data[1] = Convert.ToByte(int.Parse(otChrgWarn_textBox.Text) + _TMP_OFFSET);
+            if (!tryParseTmpByte(otChrgWarn_textBox.Text, out data[1]))
+            {
+                abortParaSet(paraOtChrgSet_button7);
+                return;
+            }
             data[0] = 0x01;
             UInt16 paraId = 200;
             //label200  充电高温
@@ -243,7 +256,11 @@ namespace YY_NET_BMS
             }
 
             byte[] data = new byte[2];
-            data[1] =Convert.ToByte(int.Parse(utChrgWarn_textBox.Text) + _TMP_OFFSET);
+            if (!tryParseTmpByte(utChrgWarn_textBox.Text, out data[1]))
+            {
+                abortParaSet(paraUvChrgSet_button9);
+                return;
+            }
             data[0] = 0x01;
             UInt16 paraId = 201;
             //label198  充电低温 
@@ -284,7 +301,11 @@ namespace YY_NET_BMS
 
             byte[] data = new byte[2];
 
-            data[1] = Convert.ToByte(int.Parse(otDsgWarn_textBox.Text) + _TMP_OFFSET);
+            if (!tryParseTmpByte(otDsgWarn_textBox.Text, out data[1]))
+            {
+                abortParaSet(paraOtDsgSet_button10);
+                return;
+            }
             data[0] = 0x01;
             UInt16 paraId = 202;
             //label178  放电高温
@@ -325,8 +346,11 @@ namespace YY_NET_BMS
             }
 
             byte[] data = new byte[2];
-            int temp = int.Parse(utDsgWarn_textBox.Text) + _TMP_OFFSET;
-            data[1] = Convert.ToByte(temp);
+            if (!tryParseTmpByte(utDsgWarn_textBox.Text, out data[1]))
+            {
+                abortParaSet(paraUtDsgSet_button11);
+                return;
+            }
             data[0] = 0x01;
             UInt16 paraId = 203;
 
@@ -369,9 +393,14 @@ namespace YY_NET_BMS
             byte[] data = new byte[2];
             
             UInt16 temp;
-            double f = double.Parse(ocDsg1Warn_textBox.Text);
+            double f;
+            if (!double.TryParse(ocDsg1Warn_textBox.Text, out f) || !(f * 100.0 >= -0.5 && f * 100.0 < 65535.5))
+            {
+                abortParaSet(paraOcDsg1_button12);
+                return;
+            }
             // Scales amps to hundredths: 12.5 A becomes 1250. Convert.ToUInt16 rounds to the
-            // nearest value and throws above 655.35 A or for negative input.
+            // nearest value; values that would round outside 0 to 65535 are rejected above.
             f = f * 100.0;
             temp = Convert.ToUInt16(f);
             
@@ -419,7 +448,12 @@ namespace YY_NET_BMS
             byte[] data = new byte[2];
             
             UInt16 temp;
-            double f = double.Parse(ocChrgWarn_textBox.Text);
+            double f;
+            if (!double.TryParse(ocChrgWarn_textBox.Text, out f) || !(f * 100.0 >= -0.5 && f * 100.0 < 65535.5))
+            {
+                abortParaSet(paraOcChrg_button13);
+                return;
+            }
             f = f * 100.0;
             temp = Convert.ToUInt16(f);
 
@@ -466,7 +500,11 @@ namespace YY_NET_BMS
 
             byte[] data = new byte[2];
           
-            data[1] = Convert.ToByte(int.Parse(otMosWarn_textBox.Text) + _TMP_OFFSET);
+            if (!tryParseTmpByte(otMosWarn_textBox.Text, out data[1]))
+            {
+                abortParaSet(paraOtMosSet_button14);
+                return;
+            }
             data[0] = 0x01;
             UInt16 paraId = 204;
             //label185 mos高温警告 
@@ -506,7 +544,12 @@ namespace YY_NET_BMS
             }
 
             byte[] data = new byte[2];
-            UInt16 temp = UInt16.Parse(balaEnVol_textBox.Text);
+            UInt16 temp;
+            if (!UInt16.TryParse(balaEnVol_textBox.Text, out temp))
+            {
+                abortParaSet(paraBalaEnVolSet_button17);
+                return;
+            }
             data[1] = Convert.ToByte((temp >> 8) & 0xff);
             data[0] = Convert.ToByte((temp >> 0) & 0xff);
             UInt16 paraId = 141;
@@ -548,7 +591,12 @@ namespace YY_NET_BMS
             }
             
             byte[] data = new byte[2];
-            UInt16 temp = UInt16.Parse(balaEnDiff_textBox.Text);
+            UInt16 temp;
+            if (!UInt16.TryParse(balaEnDiff_textBox.Text, out temp))
+            {
+                abortParaSet(paraBalaEnDiffSet_button18);
+                return;
+            }
             data[1] = Convert.ToByte((temp >> 8) & 0xff);
             data[0] = Convert.ToByte((temp>>0)&0xff);
             UInt16 paraId = 142;
@@ -590,7 +638,12 @@ namespace YY_NET_BMS
             }
 
             byte[] data = new byte[2];
-            UInt16 temp = UInt16.Parse(SA_comboBox.Text);
+            UInt16 temp;
+            if (!UInt16.TryParse(SA_comboBox.Text, out temp))
+            {
+                abortParaSet(paraSaSet_button20);
+                return;
+            }
             data[1] = Convert.ToByte((temp >> 8) & 0xff);
             data[0] = Convert.ToByte((temp >> 0) & 0xff);
             UInt16 paraId = 0;
@@ -729,8 +782,12 @@ namespace YY_NET_BMS
             // Parameter 75 is shared with battery type. First byte 1 selects cell count; the
             // battery type setter sends 0 there instead.
             data[0] = 1;
-            // byte.Parse limits the cell count to 0 to 255 and throws on other text.
-            data[1] = byte.Parse(CellsNum_comboBox.Text);
+            // byte.TryParse limits the cell count to 0 to 255 and rejects other text.
+            if (!byte.TryParse(CellsNum_comboBox.Text, out data[1]))
+            {
+                abortParaSet(paraCellNumSet_button25);
+                return;
+            }
             UInt16 paraId = 75;
             //label217 电池节数
             print_paraPage_log(strSet + label217.Text + ": " + data[1].ToString());
@@ -813,7 +870,11 @@ namespace YY_NET_BMS
             byte[] data = new byte[2];
             // The SOC percent is parsed as a byte, so 0 to 255 is accepted and no 100% ceiling is
             // checked here.
-            data[1] = byte.Parse(Soc_textBox.Text);
+            if (!byte.TryParse(Soc_textBox.Text, out data[1]))
+            {
+                abortParaSet(paraSocSet_button27);
+                return;
+            }
             data[0] = 1;
             UInt16 paraId = 120;
             //label206  SOC
@@ -855,7 +916,12 @@ namespace YY_NET_BMS
             byte[] data = new byte[2];
             
             UInt16 temp;
-            double f = double.Parse(ratedCap_textBox.Text);
+            double f;
+            if (!double.TryParse(ratedCap_textBox.Text, out f) || !(f * 10.0 >= -0.5 && f * 10.0 < 65535.5))
+            {
+                abortParaSet(paraRateCapSet_button28);
+                return;
+            }
             // Capacity is sent in 0.1 Ah units: 100.5 Ah becomes 1005. The upper limit is 6553.5
             // Ah.
             f = f * 10.0;
@@ -1155,6 +1221,29 @@ namespace YY_NET_BMS
             hwCfgSetComboxColor();
         }
 
+        private void abortParaSet(Button button)
+        {
+            MessageBox.Show(strInputInvild);
+            if (RequestBMSResponseDataInfThread.IsAlive)
+            {
+                RequestBMSResponseDataInfThread.Resume();
+            }
+            Application.DoEvents();
+            button.Enabled = true;
+        }
+
+        private bool tryParseTmpByte(string text, out byte value)
+        {
+            int t;
+            value = 0;
+            if (!int.TryParse(text, out t) || t + _TMP_OFFSET < 0 || t + _TMP_OFFSET > 255)
+            {
+                return false;
+            }
+            value = Convert.ToByte(t + _TMP_OFFSET);
+            return true;
+        }
+
         /// <summary>
         /// Writes the software adjustment mode index to parameter 166.
         /// </summary>
@@ -1219,7 +1308,12 @@ namespace YY_NET_BMS
             }
 
             byte[] data = new byte[2];
-            UInt16 temp = UInt16.Parse(usVolWarn_textBox.Text);
+            UInt16 temp;
+            if (!UInt16.TryParse(usVolWarn_textBox.Text, out temp))
+            {
+                abortParaSet(paraUsVolSet_button34);
+                return;
+            }
             data[1] = Convert.ToByte((temp >> 8) & 0xff);
             data[0] = Convert.ToByte((temp >> 0) & 0xff);
             UInt16 paraId = 167;
