@@ -26,6 +26,11 @@ namespace YY_NET_BMS
                 MessageBox.Show(strCloseOrDisconn);
                 return;
             }
+            // Convert.ToByte accepts only whole numbers from 0 to 255. It throws FormatException
+            // for non-numeric text and OverflowException for values outside that range, so the SOC
+            // percentage must fit in one byte.
+            byte val_byte = Convert.ToByte(usSocWarn_textBox.Text);
+
             // The button stays disabled until the write finishes, because the Application.DoEvents
             // calls below pump messages and a second click could otherwise start an overlapping
             // write.
@@ -40,12 +45,6 @@ namespace YY_NET_BMS
                 Application.DoEvents();
             }
             byte[] valArr = new byte[2];
-            byte val_byte = 0;
-
-            // Convert.ToByte accepts only whole numbers from 0 to 255. It throws FormatException
-            // for non-numeric text and OverflowException for values outside that range, so the SOC
-            // percentage must fit in one byte.
-            val_byte = Convert.ToByte(usSocWarn_textBox.Text);
 
             // Single-byte parameters travel in the second byte, with the first byte left at 0.
             valArr[1] = val_byte;
@@ -89,14 +88,14 @@ namespace YY_NET_BMS
 
             // The value is scaled to 0.01 V units. For example, 54.6 V becomes 5460 = 0x1554, so
             // valArr[0] = 0x54 and valArr[1] = 0x15.
-            val_double = double.Parse(sumOvWarn_textBox.Text);
+            double.TryParse(sumOvWarn_textBox.Text, out val_double);
             val_double = val_double * 100;
             // The bounds are exclusive. Zero, negative values and anything from 655.35 V upward
             // are rejected before the port is touched.
             if (val_double < 65535 && val_double > 0)
             {
-                // The cast truncates rather than rounds, so 54.609 V is sent as 5460.
-                val_u16 = (UInt16)val_double;
+                // The value is rounded to the nearest unit, so 54.609 V is sent as 5461.
+                val_u16 = (UInt16)Math.Round(val_double);
                 // 16-bit values are little-endian: the low byte goes to index 0 and the high byte
                 // to index 1.
                 valArr[0] = (byte)(val_u16 & 0xff);
@@ -150,11 +149,11 @@ namespace YY_NET_BMS
             UInt16 val_u16 = 0;
             double val_double = 0;
 
-            val_double = double.Parse(sumUvWarn_textBox.Text);
+            double.TryParse(sumUvWarn_textBox.Text, out val_double);
             val_double = val_double * 100;
             if (val_double < 65535 && val_double > 0)
             {
-                val_u16 = (UInt16)val_double;
+                val_u16 = (UInt16)Math.Round(val_double);
                 valArr[0] = (byte)(val_u16 & 0xff);
                 valArr[1] = (byte)(val_u16 >> 8 & 0xff);
             }
@@ -220,9 +219,9 @@ namespace YY_NET_BMS
             UInt16 val_u16 = 0;
             int temp = 0;
 
-            // int.Parse accepts whole numbers only. Decimal text throws FormatException instead of
-            // being rounded.
-            temp = int.Parse(ovrWarn_textBox.Text);
+            // int.TryParse accepts whole numbers only. Decimal or non-numeric text leaves 0, which
+            // the range check below rejects.
+            int.TryParse(ovrWarn_textBox.Text, out temp);
             // Valid inputs are 1 to 65534 mV; 0 and 65535 are both excluded.
             if (temp < 65535 && temp > 0)
             {
@@ -278,7 +277,7 @@ namespace YY_NET_BMS
             UInt16 val_u16 = 0;
             int temp = 0;
 
-            temp = int.Parse(uvrWarn_textBox.Text);
+            int.TryParse(uvrWarn_textBox.Text, out temp);
             if (temp < 65535 && temp > 0)
             {
                 val_u16 = (UInt16)temp;
@@ -329,11 +328,11 @@ namespace YY_NET_BMS
             UInt16 val_u16 = 0;
             double temp = 0;
 
-            temp = double.Parse(sumOvrWarn_textBox.Text);
+            double.TryParse(sumOvrWarn_textBox.Text, out temp);
             temp *= 100;
             if (temp < 65535 && temp > 0)
             {
-                val_u16 = (UInt16)temp;
+                val_u16 = (UInt16)Math.Round(temp);
                 valArr[0] = (byte)(val_u16 & 0xff);
                 valArr[1] = (byte)(val_u16 >> 8 & 0xff);
             }
@@ -381,11 +380,11 @@ namespace YY_NET_BMS
             UInt16 val_u16 = 0;
             double temp = 0;
 
-            temp = double.Parse(sumUvrWarn_textBox.Text);
+            double.TryParse(sumUvrWarn_textBox.Text, out temp);
             temp *= 100;
             if (temp < 65535 && temp > 0)
             {
-                val_u16 = (UInt16)temp;
+                val_u16 = (UInt16)Math.Round(temp);
                 valArr[0] = (byte)(val_u16 & 0xff);
                 valArr[1] = (byte)(val_u16 >> 8 & 0xff);
             }
@@ -434,7 +433,11 @@ namespace YY_NET_BMS
             byte val_u8 = 0;
             int temp = 0;
 
-            temp = int.Parse(otrChrgWarn_textBox.Text);
+            if (!int.TryParse(otrChrgWarn_textBox.Text, out temp))
+            {
+                MessageBox.Show("参数范围不对");
+                return;
+            }
             // After the shift the result must be 1 to 254. The accepted input therefore runs from
             // 1 - _TMP_OFFSET to 254 - _TMP_OFFSET degrees.
             temp += _TMP_OFFSET;
@@ -493,7 +496,11 @@ namespace YY_NET_BMS
             byte val_u8 = 0;
             int temp = 0;
 
-            temp = int.Parse(utrChrgWarn_textBox.Text);
+            if (!int.TryParse(utrChrgWarn_textBox.Text, out temp))
+            {
+                MessageBox.Show("参数范围不对");
+                return;
+            }
             temp += _TMP_OFFSET;
             if (temp < 255 && temp > 0)
             {
@@ -545,7 +552,11 @@ namespace YY_NET_BMS
             byte val_u8 = 0;
             int temp = 0;
 
-            temp = int.Parse(otrDsgWarn_textBox.Text);
+            if (!int.TryParse(otrDsgWarn_textBox.Text, out temp))
+            {
+                MessageBox.Show("参数范围不对");
+                return;
+            }
             temp += _TMP_OFFSET;
             if (temp < 255 && temp > 0)
             {
@@ -597,7 +608,11 @@ namespace YY_NET_BMS
             byte val_u8 = 0;
             int temp = 0;
 
-            temp = int.Parse(utrDsgWarn_textBox.Text);
+            if (!int.TryParse(utrDsgWarn_textBox.Text, out temp))
+            {
+                MessageBox.Show("参数范围不对");
+                return;
+            }
             temp += _TMP_OFFSET;
             if (temp < 255 && temp > 0)
             {
@@ -649,7 +664,11 @@ namespace YY_NET_BMS
             byte val_u8 = 0;
             int temp = 0;
 
-            temp = int.Parse(otrMosWarn_textBox.Text);
+            if (!int.TryParse(otrMosWarn_textBox.Text, out temp))
+            {
+                MessageBox.Show("参数范围不对");
+                return;
+            }
             temp += _TMP_OFFSET;
             if (temp < 255 && temp > 0)
             {
@@ -700,10 +719,16 @@ namespace YY_NET_BMS
             byte[] valArr = new byte[2];
             UInt16 val_u16 = 0;
 
-            // There is no explicit range check. Convert.ToUInt16 rounds to the nearest integer and
-            // throws OverflowException outside 0 to 65535, so inputs above 655.35 A or below 0
-            // fail here. For example, 12.5 A becomes 1250 = 0x04E2.
-            val_u16 = Convert.ToUInt16(double.Parse(ocChrgNotice_textBox1.Text) * 100);
+            // Convert.ToUInt16 rounds to the nearest integer. Non-numeric text and values that
+            // would round outside 0 to 65535 (above 655.35 A or below 0) are rejected first. For
+            // example, 12.5 A becomes 1250 = 0x04E2.
+            double f;
+            if (!double.TryParse(ocChrgNotice_textBox1.Text, out f) || !(f * 100 >= -0.5 && f * 100 < 65535.5))
+            {
+                MessageBox.Show(strInputInvild);
+                return;
+            }
+            val_u16 = Convert.ToUInt16(f * 100);
 
             valArr[1] = Convert.ToByte(((val_u16 >> 8) & 0xff));
             valArr[0] = Convert.ToByte(((val_u16 >> 0) & 0xff));
@@ -748,7 +773,13 @@ namespace YY_NET_BMS
             byte[] valArr = new byte[2];
             UInt16 val_u16 = 0;
 
-            val_u16 = Convert.ToUInt16(double.Parse(ocDsgNotice_textBox2.Text) * 100);
+            double f;
+            if (!double.TryParse(ocDsgNotice_textBox2.Text, out f) || !(f * 100 >= -0.5 && f * 100 < 65535.5))
+            {
+                MessageBox.Show(strInputInvild);
+                return;
+            }
+            val_u16 = Convert.ToUInt16(f * 100);
 
             valArr[1] = Convert.ToByte(((val_u16 >> 8) & 0xff));
             valArr[0] = Convert.ToByte(((val_u16 >> 0) & 0xff));
@@ -853,8 +884,8 @@ namespace YY_NET_BMS
                 cuSwOff_comboBox1.Items.Add("Enable");
 
                 limitcm_comboBox2.Items.Clear();
-                limitcm_comboBox2.Items.Add("Passive");
                 limitcm_comboBox2.Items.Add("Initiative");
+                limitcm_comboBox2.Items.Add("Passive");
 
 
                 // Every registered control takes its English text. A control missing from
@@ -949,8 +980,8 @@ namespace YY_NET_BMS
                     cuSwOff_comboBox1.Items.Add("Enable");
 
                     limitcm_comboBox2.Items.Clear();
-                    limitcm_comboBox2.Items.Add("Passive");
                     limitcm_comboBox2.Items.Add("Initiative");
+                    limitcm_comboBox2.Items.Add("Passive");
                 }
                 else
                 {
@@ -1041,10 +1072,9 @@ namespace YY_NET_BMS
             byte[] valArr = new byte[2];
             UInt16 temp_u16;
 
-            i_temp = Int32.Parse(idleTime_textBox1.Text);
             // Unlike the other 16-bit setters, both ends are inclusive here, so 0 and 65535
-            // minutes are both accepted.
-            if (i_temp < 0 || i_temp > 65535)
+            // minutes are both accepted. Non-numeric text gets the same range message.
+            if (!Int32.TryParse(idleTime_textBox1.Text, out i_temp) || i_temp < 0 || i_temp > 65535)
             {
                 MessageBox.Show("值必须在0-65535之间");
                 return;
@@ -1094,15 +1124,15 @@ namespace YY_NET_BMS
             byte[] valArr = new byte[2];
             double temp = 0;
 
-            temp = double.Parse(dealCurtLower_textBox.Text);
+            double.TryParse(dealCurtLower_textBox.Text, out temp);
             temp *= 100;
             // One byte at 0.01 A resolution limits the input to above 0 and below 2.55 A. For
             // example, 1.5 A becomes 150.
             if (temp < 255 && temp > 0)
             {
                 byte val_u8 = 0;
-                // The cast truncates, so 0.129 A is sent as 12.
-                val_u8 = (byte)temp;
+                // The value is rounded, so 0.129 A is sent as 13.
+                val_u8 = (byte)Math.Round(temp);
                 valArr[0] = (byte)(0);
                 valArr[1] = (byte)(val_u8);
             }
