@@ -23,12 +23,16 @@ namespace YY_NET_BMS
             }
             int i = 0;
             Int16 temp = 0;
-            coff__button12.Enabled = false;
             byte[] sCalibrationCommParams = new byte[2];
 
-            // The offset is taken as an integer without scaling. Convert.ToInt16 throws if it is
-            // outside -32768..32767.
-            i = Int32.Parse(coff_textBox6.Text);
+            // The offset is taken as an integer without scaling. Text that is not an integer in
+            // -32768..32767 is refused.
+            if (!Int32.TryParse(coff_textBox6.Text, out i) || i < Int16.MinValue || i > Int16.MaxValue)
+            {
+                MessageBox.Show(strInputInvild);
+                return;
+            }
+            coff__button12.Enabled = false;
             temp = Convert.ToInt16(i);
             sCalibrationCommParams[1] = (Convert.ToByte((temp >> 8) & 0xFF));
             sCalibrationCommParams[0] = (Convert.ToByte((temp >> 0) & 0xFF));
@@ -67,9 +71,15 @@ namespace YY_NET_BMS
             Int16 temp = 0;
             byte[] sCalibrationCommParams = new byte[2];
 
-            // The text is scaled by 1000 before truncation to int. Non-numeric text makes
-            // double.Parse throw.
-            i = (int)(double.Parse(vctextBox1.Text) * 1000);
+            // The text is scaled by 1000 and rounded to int. Text that is not a number in range is
+            // refused.
+            double dValue;
+            if (!double.TryParse(vctextBox1.Text, out dValue) || !(Math.Abs(dValue * 1000) < Int32.MaxValue))
+            {
+                MessageBox.Show(strInputInvild);
+                return;
+            }
+            i = (int)Math.Round(dValue * 1000);
             // The entry is refused unless sysVol is non-zero, the scaled entry is at least 100,
             // the two are within a factor of 5 of each other, and they have the same sign. This
             // keeps the division below from dividing by zero and limits how far one step can move
@@ -127,7 +137,13 @@ namespace YY_NET_BMS
             byte[] sCalibrationCommParams = new byte[2];
 
             // Current text is scaled by 100, so 10.00 becomes 1000.
-            i = (int)(double.Parse(ctextBox3.Text) * 100);
+            double dValue;
+            if (!double.TryParse(ctextBox3.Text, out dValue) || !(Math.Abs(dValue * 100) < Int32.MaxValue))
+            {
+                MessageBox.Show(strInputInvild);
+                return;
+            }
+            i = (int)Math.Round(dValue * 100);
             // Same checks as the voltage entry: non-zero reading, at least 100, within a factor of
             // 5, and the same sign.
             if ((stBMS.sysCurt == 0) || Math.Abs(i) < 100 || Math.Abs(stBMS.sysCurt) * 5 < Math.Abs(i)
