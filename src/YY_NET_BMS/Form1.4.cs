@@ -597,6 +597,7 @@ namespace YY_NET_BMS
                     while (i > 0 && stBMS.dataSaveState == true)//当未开启发送允许发送时 开始计数
                     {
                         System.Threading.Thread.Sleep(10);
+                        i--;
                     }
                     stBMS.dataSaveState = false;
                     break;
