@@ -521,6 +521,8 @@ namespace YY_NET_BMS
                 Application.DoEvents();
 
             }
+            try
+            {
 // Clears the receive buffer so stale poll bytes are not taken as the reply to the first write.
 scommClearRecvBuf();
             oneValue = 0;
@@ -802,6 +804,9 @@ scommClearRecvBuf();
 
             }
 
+            }
+            finally
+            {
             // Polling resumes only after all writes, so readbacks reflect the new values.
             RequestBMSResponseDataInfThread.Resume();
             Application.DoEvents();
@@ -812,10 +817,12 @@ scommClearRecvBuf();
                 System.Timers.Timer aTimer = new System.Timers.Timer(5000);
                 aTimer.Elapsed += new System.Timers.ElapsedEventHandler(modBatTypeRefreshTimer);
                 aTimer.AutoReset = false;
+                aTimer.SynchronizingObject = this;
                 aTimer.Enabled = true;
             }
             // The button is re-enabled to match the form's state rather than being forced on.
             button21.Enabled = this.Enabled;
+            }
         }
         /// <summary>
         /// Refills the parameter page and recolours the labels after a chemistry change.
@@ -847,7 +854,6 @@ scommClearRecvBuf();
         private void MBSCMD_staticBala_button_Click(object sender, EventArgs e)
         {
             if (!Comm.IsOpen || !stBMS.isRs485Ack) { MessageBox.Show(strCloseOrDisconn); return; }
-            MBSCMD_staticBala_button.Enabled = false;
             ushort oneValue = 0;
             byte[] onebyte = new byte[2];
             // The text is parsed as a double and rounded to a whole number. For example, "3600.6"
@@ -855,6 +861,7 @@ scommClearRecvBuf();
             oneValue = Convert.ToUInt16((Double.Parse(staticBalaVol_textBox.Text)));
             onebyte[1] = Convert.ToByte((oneValue >> 8) & 0xFF);
             onebyte[0] = Convert.ToByte((oneValue) & 0xFF);
+            MBSCMD_staticBala_button.Enabled = false;
                 
             // Polling is suspended as for the settings write, so the reply is not mixed with poll
             // traffic.
