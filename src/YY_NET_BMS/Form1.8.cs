@@ -1001,7 +1001,7 @@ namespace YY_NET_BMS
                 stBMS.cfg_prTypeName = prTypeName; //prTypeName
                 stBMS.cfg_hwTypeName = "VELVERO-BCU13-MOS-200A-NB-E"; //hwTypeName
                 //-------------------------------------------------------------------
-                stBMS.cfg_maxCurt = "180A"; //charge_max_cur
+                stBMS.cfg_maxCurt = "200A"; //charge_max_cur
                 stBMS.cfg_switchType = "MOS"; //dchg_type
                 stBMS.cfg_switchSerial = "同口"; //KAmode
                 stBMS.cfg_lowBqType = "BQ930"; //Isense_ic_low
