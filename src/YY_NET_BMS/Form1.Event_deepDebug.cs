@@ -45,6 +45,8 @@ namespace YY_NET_BMS
                 Application.DoEvents();
             }
 
+            try
+            {
             // Stale received bytes are dropped so the replies read back belong to these writes.
             scommClearRecvBuf();
 
@@ -279,8 +281,8 @@ namespace YY_NET_BMS
 
                 if (dTemp < 65535 && dTemp > 0)
                 {
-                    // The cast truncates, so any digits beyond two decimal places are dropped.
-                    sTemp = (ushort)(dTemp);
+                    // The value is rounded to the nearest unit, so any digits beyond two decimal places are rounded off.
+                    sTemp = (ushort)Math.Round(dTemp);
                     btemp[0] = (byte)(sTemp & 0xff);
                     btemp[1] = (byte)((sTemp >> 8) & 0xff);
 
@@ -296,7 +298,7 @@ namespace YY_NET_BMS
 
                 if (dTemp < 65535 && dTemp > 0)
                 {
-                    sTemp = (ushort)(dTemp);
+                    sTemp = (ushort)Math.Round(dTemp);
                     btemp[0] = (byte)(sTemp & 0xff);
                     btemp[1] = (byte)((sTemp >> 8) & 0xff);
 
@@ -623,7 +625,7 @@ namespace YY_NET_BMS
 
                 if (dTemp < 65535 && dTemp > 0)
                 {
-                    sTemp = (ushort)(dTemp);
+                    sTemp = (ushort)Math.Round(dTemp);
                     btemp[0] = (byte)(sTemp & 0xff);
                     btemp[1] = (byte)((sTemp >> 8) & 0xff);
 
@@ -775,7 +777,7 @@ namespace YY_NET_BMS
 
                 if (dTemp < 65535 && dTemp > 0)
                 {
-                    sTemp = (ushort)(dTemp);
+                    sTemp = (ushort)Math.Round(dTemp);
                     btemp[0] = (byte)(sTemp & 0xff);
                     btemp[1] = (byte)((sTemp >> 8) & 0xff);
 
@@ -805,7 +807,7 @@ namespace YY_NET_BMS
 
                 if (dTemp < 65535 && dTemp > 0)
                 {
-                    sTemp = (ushort)(dTemp);
+                    sTemp = (ushort)Math.Round(dTemp);
                     btemp[0] = (byte)(sTemp & 0xff);
                     btemp[1] = (byte)((sTemp >> 8) & 0xff);
 
@@ -851,7 +853,7 @@ namespace YY_NET_BMS
                 dTemp = dTemp * 100;
                 if (dTemp < 65535 && dTemp > 0)
                 {
-                    sTemp = (ushort)(dTemp);
+                    sTemp = (ushort)Math.Round(dTemp);
                     btemp[0] = (byte)(sTemp & 0xff);
                     btemp[1] = (byte)((sTemp >> 8) & 0xff);
 
@@ -921,26 +923,29 @@ namespace YY_NET_BMS
 
             }
 
+            }
+            finally
+            {
             // Polling restarts only after every write has been sent, so its traffic cannot fall
             // between two writes.
             RequestBMSResponseDataInfThread.Resume();
             Application.DoEvents();
+            // Re-enabling the button here lets a new batch start only after this one has finished.
+            deepDebug_button6.Enabled = true;
+            }
 
             if (scDsgRateToSet)
             {
-                // This is a one-shot five-second timer. System.Timers raises Elapsed on a
-                // thread-pool thread, not the UI thread. The wait leaves time for the pack to act
+                // This is a one-shot five-second timer. SynchronizingObject raises Elapsed on the
+                // UI thread, which the page refresh needs. The wait leaves time for the pack to act
                 // on the new current settings before the page is read again.
                 System.Timers.Timer t = new System.Timers.Timer(5000); // 创建一个时间间隔为5秒的定时器
                 t.Elapsed += modScDsg2RefreshTimer; // 注册事件处理程序
                 t.AutoReset = false; // 设置为单次触发
+                t.SynchronizingObject = this;
                 t.Enabled = true; // 开始计时
             }
 
-
-
-            // Re-enabling the button here lets a new batch start only after this one has finished.
-            deepDebug_button6.Enabled = true;
         }
 
         /// <summary>
