@@ -61,9 +61,9 @@ namespace YY_NET_BMS
                         break;
                     case 0:
                         default:
-                        // Close runs while the constructor is still executing, so the rest of the
-                        // constructor still runs afterwards.
-                        Close();
+                        // Close is deferred to Load, so the rest of the constructor still runs
+                        // and the form closes once its handle exists.
+                        this.Load += (s, e) => Close();
                         break;
 
                 }
