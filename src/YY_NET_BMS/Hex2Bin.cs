@@ -33,10 +33,12 @@ namespace YY_NET_BMS
 
                     if (line.Substring(0, 3) == ":10")
                         n += 16;
+                    else if (line.Substring(0, 1) == ":" && line.Substring(7, 2) == "00")
+                        n += Int16.Parse(line.Substring(1, 2), NumberStyles.HexNumber);
                 }
 
-                // One spare 16-byte row for the short record copied below; for example, 100 full
-                // records give 1616 bytes.
+                // One spare 16-byte row of 0xFF follows the data; for example, 100 full records
+                // give 1616 bytes.
                 n += 16;
 
                 arrdatas = new Byte[n];
@@ -70,7 +72,7 @@ namespace YY_NET_BMS
                             tmp++;
                         }
                     }
-                    else if(k == (lineCount - 2))
+                    else if(line.Substring(0, 1) == ":" && line.Substring(7, 2) == "00")
                     { 
                         h = Int16.Parse(line.Substring(1, 2), NumberStyles.HexNumber);//報 16進制轉換10進制
                         for (i = 0, j = 0; (i < 16) && (i < h); i++)
