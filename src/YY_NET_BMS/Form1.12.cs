@@ -29,10 +29,10 @@ namespace YY_NET_BMS
                 byte[] writeData = new byte[2];
 
                 /* Enable -------- */
-                int overT_int = int.Parse(sumOvrDelay_textBox.Text);
+                int overT_int; int.TryParse(sumOvrDelay_textBox.Text, out overT_int);
                 // A value of 0, or 255 and above, is rejected before the button is disabled or
                 // polling is paused, so an early return leaves nothing to restore. Non-numeric
-                // text makes int.Parse throw before this check.
+                // text leaves 0, which this check also rejects.
                 if ((overT_int >= 255) || (overT_int <= 0))
                 {
                     MessageBox.Show(strInputInvild);
@@ -97,7 +97,7 @@ namespace YY_NET_BMS
                 byte[] writeData = new byte[2];
 
                 /* Enable -------- */
-                int uvT_int = int.Parse(sumUvDelay_textBox.Text);
+                int uvT_int; int.TryParse(sumUvDelay_textBox.Text, out uvT_int);
                 // Accepts 1 to 254 only, so the value fits in the single data byte.
                 if ((uvT_int >= 255) || (uvT_int <= 0))
                 {
@@ -153,7 +153,7 @@ namespace YY_NET_BMS
                 byte[] writeData = new byte[2];
 
                 /* SumUvR -------- */
-                int uvrT_int = int.Parse(sumUvrDelay_textBox.Text);
+                int uvrT_int; int.TryParse(sumUvrDelay_textBox.Text, out uvrT_int);
                 // Accepts 1 to 254. The check runs before any UI or polling state is touched.
                 if ((uvrT_int >= 255) || (uvrT_int <= 0))
                 {
@@ -207,7 +207,7 @@ namespace YY_NET_BMS
                 byte[] writeData = new byte[2];
 
                 /* FullLimit -------- */
-                int FLv_int = int.Parse(fullLimit_textBox.Text);
+                int FLv_int; int.TryParse(fullLimit_textBox.Text, out FLv_int);
                 // Accepts 1 to 254. No unit is appended in the log for this value.
                 if ((FLv_int >= 255) || (FLv_int <= 0))
                 {
@@ -260,8 +260,8 @@ namespace YY_NET_BMS
                 byte[] writeData = new byte[2];
 
                 /* Enable -------- */
-                int overT_int = int.Parse(otMosDelay_textBox.Text);
-                // Accepts 1 to 254. A parse failure throws before the button is disabled.
+                int overT_int; int.TryParse(otMosDelay_textBox.Text, out overT_int);
+                // Accepts 1 to 254. A failed parse leaves 0, rejected before the button is disabled.
                 if ((overT_int >= 255) || (overT_int <= 0))
                 {
                     MessageBox.Show(strInputInvild);
@@ -315,7 +315,7 @@ namespace YY_NET_BMS
                 byte[] writeData = new byte[2];
                 // The text is parsed as a double, so decimal input passes the check and is
                 // truncated later.
-                double scCurt_double = double.Parse(scCurt_textBox1.Text);
+                double scCurt_double; double.TryParse(scCurt_textBox1.Text, out scCurt_double);
 
                 // Accepts values above 0 and below 65535, so the truncated result fits in an
                 // unsigned 16-bit value.
@@ -441,10 +441,10 @@ namespace YY_NET_BMS
             {
                 byte[] writeData = new byte[2];
 
-                double devLock_double = double.Parse(devLock_textBox1.Text);
+                double devLock_double;
                 // This is the only numeric handler here that accepts 0. The range is 0 up to, but
                 // not including, 65535.
-                if ((devLock_double >= 65535) || (devLock_double < 0))
+                if (!double.TryParse(devLock_textBox1.Text, out devLock_double) || (devLock_double >= 65535) || (devLock_double < 0))
                 {
                     MessageBox.Show(strInputInvild);
                     return;
@@ -890,7 +890,7 @@ namespace YY_NET_BMS
             {
                 byte[] writeData = new byte[2];
 
-                int sleepT_int = int.Parse(idleSleepT_textBox1.Text);
+                int sleepT_int; int.TryParse(idleSleepT_textBox1.Text, out sleepT_int);
                 // Accepts 1 to 65534, so the cast to ushort never wraps.
                 if((sleepT_int >= 65535)||(sleepT_int <= 0))
                 {
@@ -942,7 +942,7 @@ namespace YY_NET_BMS
             {
                 byte[] writeData = new byte[2];
 
-                int wkT_int = int.Parse(idleSleepWkT_textBox.Text);
+                int wkT_int; int.TryParse(idleSleepWkT_textBox.Text, out wkT_int);
                 // Accepts 1 to 65534.
                 if((wkT_int >= 65535)||(wkT_int <= 0))
                 {
@@ -995,7 +995,7 @@ namespace YY_NET_BMS
             {
                 byte[] writeData = new byte[2];
 
-                int insT_int = int.Parse(timerPatrol_textBox1.Text);
+                int insT_int; int.TryParse(timerPatrol_textBox1.Text, out insT_int);
                 // Accepts 1 to 65534.
                 if((insT_int >= 65535)||(insT_int <= 0))
                 {
@@ -1046,9 +1046,9 @@ namespace YY_NET_BMS
             {
                 byte[] writeData = new byte[2];
 
-                int killVol_int = int.Parse(uvKillVol_textBox4.Text);
+                int killVol_int; int.TryParse(uvKillVol_textBox4.Text, out killVol_int);
                 // Accepts 1 to 65534 mV. The entry must be an integer in millivolts, because
-                // int.Parse rejects decimals.
+                // int.TryParse rejects decimals and leaves 0.
                 if ((killVol_int >= 65535) || (killVol_int <= 0))
                 {
                     MessageBox.Show(strInputInvild);
@@ -1099,7 +1099,7 @@ namespace YY_NET_BMS
             {
                 byte[] writeData = new byte[2];
 
-                int killT_int = int.Parse(killDelay_textBox4.Text);
+                int killT_int; int.TryParse(killDelay_textBox4.Text, out killT_int);
                 // Accepts 1 to 65534 seconds.
                 if ((killT_int >= 65535) || (killT_int <= 0))
                 {
