@@ -103,8 +103,14 @@ namespace YY_NET_BMS
             byte[] msgHex = new byte[2];
 
             // The text is in amps and is scaled by 100 to match the unit of stBMS.sysCurt. For
-            // example, "5.20" becomes 520. A malformed number makes double.Parse throw.
-            i32Tmp = (Int32)(double.Parse(realCurt_textBox1.Text) * 100);
+            // example, "5.20" becomes 520. Text that is not a number in range is refused.
+            double dValue;
+            if (!double.TryParse(realCurt_textBox1.Text, out dValue) || !(Math.Abs(dValue * 100) < Int32.MaxValue))
+            {
+                MessageBox.Show(strInputInvild);
+                return;
+            }
+            i32Tmp = (Int32)Math.Round(dValue * 100);
 
             // Rejects the input in four cases: the measured current is zero, which would divide by
             // zero below; the reference is under 1.00 in magnitude; the two values differ by more
@@ -325,8 +331,8 @@ namespace YY_NET_BMS
                 return;
             }
 
-            // This is a ratio, not an absolute capacity. double.Parse throws on non-numeric text.
-            double socMax = double.Parse(textBox1_socGain.Text);
+            // This is a ratio, not an absolute capacity. Non-numeric text leaves 0 and is refused.
+            double socMax; double.TryParse(textBox1_socGain.Text, out socMax);
             if (socMax > 1.5 || socMax < 0.5)
             {
                 MessageBox.Show(strInputInvild);
@@ -853,9 +859,13 @@ namespace YY_NET_BMS
             Int16 i16Tmp = 0;
             byte[] msgHex = new byte[2];
 
-            // int.Parse throws on non-integer text. Convert.ToInt16 throws OverflowException
-            // outside -32768..32767.
-            i32Tmp = int.Parse(MniuCaliGain_textBox3.Text);
+            // Text that is not an integer in -32768..32767 is refused.
+            if (!int.TryParse(MniuCaliGain_textBox3.Text, out i32Tmp) || i32Tmp < Int16.MinValue || i32Tmp > Int16.MaxValue)
+            {
+                MessageBox.Show(strInputInvild);
+                this.MniuCaliGainbutton7.Enabled = true;
+                return;
+            }
             i16Tmp = Convert.ToInt16(i32Tmp);
 
             msgHex[1] = Convert.ToByte((i16Tmp >> 8) & 0xFF);
@@ -952,9 +962,13 @@ namespace YY_NET_BMS
             }
 
             byte[] msgHex = new byte[2];
-            // The count must fit a byte, 0..255, or byte.Parse throws. It is placed in the high
+            // The count must fit a byte, 0..255, or it is refused. It is placed in the high
             // byte with the low byte 0, so 3 is sent as {0x00, 0x03}.
-            msgHex[1] = byte.Parse(Recycle_textBox3.Text);
+            if (!byte.TryParse(Recycle_textBox3.Text, out msgHex[1]))
+            {
+                abortParaSet(Recycle_button7);
+                return;
+            }
             msgHex[0] = 0;
 
             print_paraPage_log(strSet + Recycle_label311.Text + ": " + msgHex[1].ToString());
@@ -1078,7 +1092,7 @@ namespace YY_NET_BMS
             }
 
             double tmpCC;
-            tmpCC = double.Parse(reqCC_textBox3.Text);
+            double.TryParse(reqCC_textBox3.Text, out tmpCC);
             // The limit is an open interval (0, 2.55), so the value multiplied by 100 stays below
             // 255 and fits a byte.
             if (tmpCC >= 2.55 || tmpCC <= 0)
@@ -1096,12 +1110,12 @@ namespace YY_NET_BMS
             }
 
             byte[] msgHex = new byte[2];
-            // The cast below truncates instead of rounding. For example, 1.25 becomes 125.
+            // The scaled value is rounded, not truncated. For example, 0.29 becomes 29, not 28.
             tmpCC *= 100;
 
             // The first byte is fixed at 1, and the scaled value goes in the second byte.
             msgHex[0] = 1;
-            msgHex[1] = (byte)tmpCC;
+            msgHex[1] = (byte)Math.Round(tmpCC);
 
             print_paraPage_log(strSet + reqCC_label315.Text + ": " + reqCC_textBox3.Text);
 
@@ -1134,12 +1148,17 @@ namespace YY_NET_BMS
 
             this.voffbutton11.Enabled = false;
 
-            // i16Tmp is declared Int32 here. Convert.ToInt16 still throws for values outside the
-            // Int16 range, and a negative offset is sent as two's complement, low byte first.
+            // i16Tmp is declared Int32 here. Text that is not an integer in the Int16 range is
+            // refused, and a negative offset is sent as two's complement, low byte first.
             Int32 i32Tmp = 0, i16Tmp = 0;
             byte[] msgHex = new byte[2];
 
-            i32Tmp = int.Parse(vofftextBox5.Text);
+            if (!int.TryParse(vofftextBox5.Text, out i32Tmp) || i32Tmp < Int16.MinValue || i32Tmp > Int16.MaxValue)
+            {
+                MessageBox.Show(strInputInvild);
+                this.voffbutton11.Enabled = true;
+                return;
+            }
 
             i16Tmp = Convert.ToInt16(i32Tmp);
 
@@ -1186,7 +1205,12 @@ namespace YY_NET_BMS
             Int16 i16Tmp = 0;
             byte[] msgHex = new byte[2];
 
-            i32Tmp = int.Parse(cgain_textBox4.Text);
+            if (!int.TryParse(cgain_textBox4.Text, out i32Tmp) || i32Tmp < Int16.MinValue || i32Tmp > Int16.MaxValue)
+            {
+                MessageBox.Show(strInputInvild);
+                this.cgain_button10.Enabled = true;
+                return;
+            }
 
             i16Tmp = Convert.ToInt16(i32Tmp);
 
