@@ -59,10 +59,9 @@ namespace YY_NET_BMS
                     MessageBox.Show("请确认：生产批次和生产序号不能为空");
                     return;
                 }
-                // Convert.ToInt32 throws FormatException on non-numeric text. Nothing here catches
-                // it.
-                int _shuxin_batch = System.Convert.ToInt32(newSnPici_textBox1.Text);
-                int _shuxin_xIndex = System.Convert.ToInt32(newSnXuhao_textBox3.Text);
+                // Non-numeric text leaves 0, which the range check below refuses.
+                int _shuxin_batch; int.TryParse(newSnPici_textBox1.Text, out _shuxin_batch);
+                int _shuxin_xIndex; int.TryParse(newSnXuhao_textBox3.Text, out _shuxin_xIndex);
                 if (_shuxin_batch < 1 || _shuxin_batch > 999 || _shuxin_xIndex < 1 || _shuxin_xIndex > 999)
                 {
                     MessageBox.Show("请确认：生产批次和生产序号的范围为1-999");
