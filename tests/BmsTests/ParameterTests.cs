@@ -1,4 +1,5 @@
 using System.Linq;
+using System.Threading;
 using System.Windows.Forms;
 using Xunit;
 
@@ -117,6 +118,13 @@ namespace BmsTests
                     Assert.Contains(Ui.Get<string>(form, "strSetSuc"), Ui.Text(form, "dbglog_textBox1"));
                     Assert.True(Ui.WaitFor(() => Ui.Get<Control>(form, "ovDelay_label4").Text == "9S"
                         && Ui.Get<Control>(form, "ovrDelay_label4").Text == "7S" && Ui.Get<Control>(form, "uvKillVol_label4").Text == "2400mV"));
+
+                    // 8.2 V * 100 is 819.99… in floating point; the batch sends it rounded, 820.
+                    ShowPage(form, "tabRsvPage", "fullWarn_textBox");
+                    Ui.SetText(form, "fullWarn_textBox", "8.2");
+                    Ui.Run(() => Ui.Call(form, "RefreshLabelColour"));
+                    Ui.Press(form, "deepDebug_button6");
+                    Assert.Contains("write 1 0x00B8 3403", AllWrites(device));
                 });
             }
         }
@@ -154,6 +162,11 @@ namespace BmsTests
                     Assert.Equal(invalid, Ui.RunExpectingMessage(() => Ui.Press(form, "paraSumOvSet_button5")));
                     Ui.SetText(form, "dealCurtUpper_textBox", "3");
                     Assert.Equal(invalid, Ui.RunExpectingMessage(() => Ui.Press(form, "dbgidle2DsgCurt_button6")));
+                    // Text that is no number: the button and the poller are given back.
+                    Ui.SetText(form, "ovWarn_textBox", "abc");
+                    Assert.Equal(invalid, Ui.RunExpectingMessage(() => Ui.Press(form, "paraOvSet_button5")));
+                    Assert.True(Ui.Run(() => Ui.Get<Button>(form, "paraOvSet_button5").Enabled));
+                    Assert.Equal(0, (int)(Ui.Get<Thread>(form, "RequestBMSResponseDataInfThread").ThreadState & ThreadState.Suspended));
                     Assert.Empty(AllWrites(device));
                 });
             }

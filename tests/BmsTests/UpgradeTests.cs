@@ -19,14 +19,19 @@ namespace BmsTests
             var hex = new StringBuilder();
             for (int a = 0; a < image.Length; a += 16)
             {
-                byte[] rec = new byte[] { (byte)Math.Min(16, image.Length - a), (byte)(a >> 8), (byte)a, 0 }
-                    .Concat(image.Skip(a).Take(16)).ToArray();
-                hex.Append(":" + BitConverter.ToString(rec).Replace("-", "") + ((byte)-rec.Sum(b => b)).ToString("X2") + "\n");
+                hex.Append(Record(a, image.Skip(a).Take(16).ToArray()));
             }
             folder = folder ?? Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "upgrade-" + Guid.NewGuid().ToString("N"))).FullName;
             string path = Path.Combine(folder, Guid.NewGuid().ToString("N") + ".hex");
             File.WriteAllText(path, hex + ":0400000508000131BD\n:00000001FF\n");
             return path;
+        }
+
+        /// <summary>One Intel hex data record.</summary>
+        static string Record(int address, byte[] data)
+        {
+            byte[] rec = new byte[] { (byte)data.Length, (byte)(address >> 8), (byte)address, 0 }.Concat(data).ToArray();
+            return ":" + BitConverter.ToString(rec).Replace("-", "") + ((byte)-rec.Sum(b => b)).ToString("X2") + "\n";
         }
 
         /// <summary>Presses btn_open_file and fills the file dialog it opens, as a user does.</summary>
@@ -80,6 +85,19 @@ namespace BmsTests
                     AssertPollingResumes(form);
                 });
             }
+        }
+
+        [Fact]
+        public void HexImageTakesEveryDataRecordInFileOrder()
+        {
+            // Short data records first and last, no start-address record.
+            byte[] first = { 1, 2, 3, 4 }, full = Enumerable.Range(16, 16).Select(i => (byte)i).ToArray(), last = { 0xAA, 0xBB };
+            string path = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".hex");
+            File.WriteAllText(path, Record(0, first) + Record(4, full) + Record(20, last) + ":00000001FF\n");
+            object hex2Bin = Activator.CreateInstance(typeof(YY_NET_BMS.Form1).Assembly.GetType("YY_NET_BMS.Hex2Bin"));
+            byte[] image = (byte[])Ui.Call(hex2Bin, "hex2BinByte", path, "");
+            Assert.Equal(first.Concat(full).Concat(last), image.Take(22));
+            Assert.All(image.Skip(22), b => Assert.Equal(0xFF, b));
         }
 
         [Fact]
