@@ -583,7 +583,7 @@ namespace YY_NET_BMS
             }
             // Negative parsed values are rejected above, so only zero or positive entries
             // reach the multiply.
-            AF = Convert.ToUInt16((step1));
+            AF = Convert.ToUInt16(step1);
             // The entry is scaled by 100 before sending, so "5A" becomes 500 (0x01F4, sent F4 01).
             // Values above 655 wrap silently in the cast.
             AF = (UInt16)(AF * 100);
@@ -654,7 +654,7 @@ namespace YY_NET_BMS
                 MBSCMD_curtCaliStep2.Enabled = true;
                 return;
             }
-            AF = Convert.ToUInt16((step2));
+            AF = Convert.ToUInt16(step2);
             AF = (UInt16)(AF * 100);
 
             txBuff[1] = Convert.ToByte(AF >> 8 & 0xff);
