@@ -15,7 +15,7 @@ namespace YY_NET_BMS
             Byte[] arrdatas = null;
             int i = 0;
             int j = 0;
-            int n, h, k = 0, tmp = 0, lineCount = 0;
+            int n, h, tmp = 0;
 
             try
             {
@@ -27,10 +27,6 @@ namespace YY_NET_BMS
                     line = mFileRead.ReadLine();
                     if (line == null)
                         break;
-                    /*如果首字符是“：”，则数据行增1*/
-                    if (line.Substring(0, 1) == ":")
-                        lineCount++;
-
                     if (line.Substring(0, 3) == ":10")
                         n += 16;
                     else if (line.Substring(0, 1) == ":" && line.Substring(7, 2) == "00")
@@ -57,9 +53,6 @@ namespace YY_NET_BMS
                     line = mFileRead.ReadLine();
                     if (line == null)
                         break;
-
-                    if (line.Substring(0, 1) == ":")
-                        k++;
 
                     if (line.Substring(0, 3) == ":10")
                     {
