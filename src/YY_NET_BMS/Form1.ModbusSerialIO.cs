@@ -705,15 +705,15 @@ namespace YY_NET_BMS
             while (timeErrCnt < 3)
             {
                 Thread.Sleep(30);
-                timeErrCnt++;
                 if((Comm.BytesToRead != 0)&&(recvLen == Comm.BytesToRead))
                 {
                     break;
                 }
+                timeErrCnt++;
                 recvLen = Comm.BytesToRead;
             }
-            // Reaching 3 polls is counted as a timeout. Any bytes left in the buffer stay there
-            // until the next drain.
+            // 3 polls without a settled count are a timeout. Any bytes left in the buffer stay
+            // there until the next drain.
             if(timeErrCnt>=3)
             {
                 ErrCount++;
@@ -767,12 +767,12 @@ namespace YY_NET_BMS
             while (timeErrCnt < 10)
             {
                 Thread.Sleep(200);
-                timeErrCnt++;
                 recvLen = Comm.BytesToRead;
                 if ((recvLen == 0) && (recv.Count != 0))
                 {
                     break;
                 }
+                timeErrCnt++;
                 byte[] part = new byte[recvLen];
                 if (recvLen > 0) Comm.Read(part, 0, recvLen);//读取串口数据
                 recv.AddRange(part);
