@@ -42,7 +42,7 @@
 // the bytes of registers 130..385. Unknown address, bad CRC, other function codes: no reply.
 // Bootloader frames FE FE .. FD FD (checksum checked): A0/A1/A3/A4/A6/A7/A8 -> FE FE Bx 00 Bx FD FD, A5 no reply.
 // A1 empties the flash image, A3 stores a 256-byte page (page u16 LE first), A8 stores the 128-byte hardware
-// table, A7 returns FE FE B7 <table, A5-stuffed> 00 chk FD FD (the tool's readHwCfg drops the byte before chk).
+// table, A7 returns FE FE B7 <table, A5-stuffed> chk FD FD.
 // The bootloader serves one flash image and table for the whole line (no boot mode is kept).
 using System;
 using System.Collections.Generic;
@@ -380,7 +380,6 @@ static class BmsDevice
             case 0xA7:
                 var r = new List<byte> { 0xFE, 0xFE, 0xB7 };
                 foreach (var b in hwcfg) { r.Add(b); if (b == 0xFE || b == 0xFD) r.Add(0xA5); }
-                r.Add(0);   // the tool's readHwCfg leaves out the byte just before chk: a 0 pad keeps the table whole
                 r.Add(0); r.Add(0xFD); r.Add(0xFD);
                 var ra = r.ToArray();
                 ra[ra.Length - 3] = Sum(ra, 2, ra.Length - 4);

@@ -298,11 +298,10 @@ namespace YY_NET_BMS
                 UInt16 calChk = 0;
                 int  n = 0;
                 int i = 2;
-                // The sum runs from index 2 up to len-5. It leaves out the byte just before the
-                // checksum, the checksum and the trailer. n counts the bytes that remain once
-                // stuffing is removed. Each FE or FD is not counted, and its following stuffing
-                // byte is counted in its place.
-                for (; i < len - 4; i++)
+                // The sum runs from index 2 up to len-4, the last byte before the checksum. n counts
+                // the bytes that remain once stuffing is removed. Each FE or FD is not counted, and
+                // its following stuffing byte is counted in its place.
+                for (; i < len - 3; i++)
                 {
                     n++;
                     calChk += recvdData[i];
@@ -331,7 +330,7 @@ namespace YY_NET_BMS
                 n = 2;
                 byte pre =0;
                 i = 2;
-                for (; i < len - 4; i++)
+                for (; i < len - 3; i++)
                 {
                     // A byte that follows FE or FD is the A5 stuffing byte and is dropped.
                     if (0xfe != pre && 0xfd != pre)
