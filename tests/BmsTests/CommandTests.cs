@@ -40,6 +40,21 @@ namespace BmsTests
         }
 
         [Fact]
+        public void CommandAnsweredLateStillSucceeds()
+        {
+            // Answered 125 ms after the request: the reply's byte count first holds still on the third 30 ms poll.
+            using (var device = new Device(delayMs: 125))
+            {
+                Ui.WithForm1(form =>
+                {
+                    Device.Connect(form);
+                    Ui.Press(form, "BMSCMD_beepOn");
+                    Assert.EndsWith(Str(form, "strSetSuc") + "\r\n\r\n", Ui.Text(form, "upgtestPageLog_textBox1"));
+                });
+            }
+        }
+
+        [Fact]
         public void EventRecordsDecodeWhatTheStandInReceivedAndAreSaved()
         {
             // 600 run-time records before the writes: more than the 4095 bytes the serial driver holds at once.

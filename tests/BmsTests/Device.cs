@@ -22,7 +22,7 @@ namespace BmsTests
         public string SilentPath => Path.Combine(Dir, "silent");
         readonly List<Process> processes = new List<Process>();
 
-        public Device(string registerFile = null, string addresses = "1")
+        public Device(string registerFile = null, string addresses = "1", int delayMs = 40)
         {
             Directory.CreateDirectory(Dir);
             string dev = Path.Combine(Dir, "dev");
@@ -30,7 +30,7 @@ namespace BmsTests
             processes.Add(Process.Start(new ProcessStartInfo("socat", $"pty,raw,echo=0,link={Port} pty,raw,echo=0,link={dev}") { UseShellExecute = false }));
             for (int i = 0; i < 50 && !(File.Exists(Port) && File.Exists(dev)); i++) Thread.Sleep(100);
             string regs = registerFile ?? Path.Combine(Root, "stubs/sample-registers.txt");
-            var info = new ProcessStartInfo("mono", $"{Root}/stubs/BmsDevice.exe --dev {dev} --regs {regs} --addr {addresses} --flash {FlashPath} --dump {DumpPath} --silent {SilentPath}") { UseShellExecute = false };
+            var info = new ProcessStartInfo("mono", $"{Root}/stubs/BmsDevice.exe --dev {dev} --regs {regs} --addr {addresses} --flash {FlashPath} --dump {DumpPath} --silent {SilentPath} --delay {delayMs}") { UseShellExecute = false };
             info.EnvironmentVariables.Remove("LD_PRELOAD");
             processes.Add(Process.Start(info));
             for (int i = 0; i < 100 && !File.Exists(DumpPath); i++) Thread.Sleep(100);

@@ -128,6 +128,25 @@ namespace BmsTests
         }
 
         [Fact]
+        public void HardwareTableIsReadWholeWithItsLastByte()
+        {
+            byte[] table = BitConverter.GetBytes(0x66881122u).Concat(Enumerable.Range(4, 124).Select(i => (byte)i)).ToArray();
+            string regs = Path.GetTempFileName();
+            File.WriteAllText(regs, "hwcfg " + string.Join(" ", table) + "\n");
+            using (var device = new Device(regs))
+            {
+                Ui.WithForm1(form =>
+                {
+                    Ui.Run(() => { SerialPort comm = Ui.Get<SerialPort>(form, "Comm"); comm.PortName = Device.Port; comm.Open(); });
+                    object bootLoader = Ui.Get<object>(form, "bootLoader");
+                    IAsyncResult pending = form.BeginInvoke((Func<object>)(() => Ui.Call(bootLoader, "readHwCfg")));
+                    Assert.True(pending.AsyncWaitHandle.WaitOne(5000), Ui.CloseMessage());
+                    Assert.Equal(table, ((byte[])form.EndInvoke(pending)).Skip(3));
+                });
+            }
+        }
+
+        [Fact]
         public void HardwareTableWrittenIsReadBackWithBatchAndTesterInPlace()
         {
             string[] combos = { "hwTypeName_comboBox3", "prTypeName_comboBox3", "maxCurt_comboBox3", "switchType_comboBox3",
